@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace CWUIControlsLib;
+
+[ComVisible(false)]
+[TypeLibType(16)]
+public delegate void _DCWNumEditEvents_DblClickEventHandler();

@@ -1,0 +1,106 @@
+namespace MSComCtl2
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    
+    
+    [GuidAttribute("232E4569-87C3-11D1-8BE3-0000F8754DA1")]
+    [TypeLibTypeAttribute(((short)(4112)))]
+    [InterfaceTypeAttribute(((short)(2)))]
+    [ComImport()]
+    public interface DMonthViewEvents
+    {
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-600)]
+        void Click();
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-601)]
+        void DblClick();
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-602)]
+        void KeyDown(ref short KeyCode, short Shift);
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-604)]
+        void KeyUp(ref short KeyCode, short Shift);
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-603)]
+        void KeyPress(ref short KeyAscii);
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-605)]
+        void MouseDown(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-606)]
+        void MouseMove(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [PreserveSigAttribute()]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1)]
+        void DateClick([In] DateTime DateClicked);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(2)]
+        void DateDblClick([In] DateTime DateDblClicked);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(3)]
+        void GetDayBold([In] DateTime StartDate, [In] short Count, [In, Out] ref Array State);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(4)]
+        void SelChange([In] DateTime StartDate, [In] DateTime EndDate, out bool Cancel);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1550)]
+        void OLEStartDrag([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int AllowedEffects);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1551)]
+        void OLEGiveFeedback([In, Out] ref int Effect, [In, Out] ref bool DefaultCursors);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1552)]
+        void OLESetData([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref short DataFormat);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1553)]
+        void OLECompleteDrag([In, Out] ref int Effect);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1554)]
+        void OLEDragOver([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y, [In, Out] ref short State);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        [DispId(1555)]
+        void OLEDragDrop([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
+    }
+}

@@ -1,0 +1,3 @@
+namespace MSComCtl2 {
+    public delegate void DMonthViewEvents_DblClickEventHandler();
+}

@@ -1,0 +1,10 @@
+namespace MSComCtl2
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [TypeLibTypeAttribute(((short)(16)))]
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_SelChangeEventHandler([In] DateTime StartDate, [In] DateTime EndDate, out bool Cancel);
+}
