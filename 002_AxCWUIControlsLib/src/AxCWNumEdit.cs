@@ -72,7 +72,7 @@ namespace AxCWUIControlsLib
                 base.Font = value;
                 // Forwarding only happens when ocx exists. Before that, the setter silently keeps
                 // the base value instead of throwing.
-                if (ocx != null) ocx.Font = (CWUIControlsLib.IFontDisp)GetIFontFromFont(value);
+                if (ocx != null) ocx.Font = (stdole.IFontDisp)GetIFontFromFont(value);
             }
         }
 

@@ -323,21 +323,11 @@ namespace AxCWUIControlsLib
     /// The handler delegates below all share the (sender, e) shape. For the numeric edit control,
     /// the sink passes the wrapper itself as sender.
     /// </summary>
-    public delegate void _DCWButtonEvents_CWBindingDataUpdatedEventHandler(object sender, _DCWButtonEvents_CWBindingDataUpdatedEvent e);
-
-    public delegate void _DCWButtonEvents_CWBindingStatusUpdatedEventHandler(object sender, _DCWButtonEvents_CWBindingStatusUpdatedEvent e);
-
     public delegate void _DCWButtonEvents_KeyDownEventHandler(object sender, _DCWButtonEvents_KeyDownEvent e);
 
     public delegate void _DCWButtonEvents_KeyPressEventHandler(object sender, _DCWButtonEvents_KeyPressEvent e);
 
     public delegate void _DCWButtonEvents_KeyUpEventHandler(object sender, _DCWButtonEvents_KeyUpEvent e);
-
-    public delegate void _DCWButtonEvents_MouseDownEventHandler(object sender, _DCWButtonEvents_MouseDownEvent e);
-
-    public delegate void _DCWButtonEvents_MouseMoveEventHandler(object sender, _DCWButtonEvents_MouseMoveEvent e);
-
-    public delegate void _DCWButtonEvents_MouseUpEventHandler(object sender, _DCWButtonEvents_MouseUpEvent e);
 
     public delegate void _DCWButtonEvents_ValueChangedEventHandler(object sender, _DCWButtonEvents_ValueChangedEvent e);
 

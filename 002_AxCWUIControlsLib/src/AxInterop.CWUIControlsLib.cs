@@ -81,7 +81,7 @@ namespace AxCWUIControlsLib
                 // setting is not lost before attachment.
                 base.Font = value;
                 if (ocx != null)
-                    ocx.Font = (CWUIControlsLib.IFontDisp)AxHost.GetIFontFromFont(value);
+                    ocx.Font = (stdole.IFontDisp)AxHost.GetIFontFromFont(value);
 				}
 			}
 			

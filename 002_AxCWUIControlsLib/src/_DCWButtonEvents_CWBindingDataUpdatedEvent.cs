@@ -10,11 +10,15 @@ namespace AxCWUIControlsLib
     /// <summary>
     /// A handler can change ignore, but the shown code does not read it back.
     /// </summary>
-    public class _DCWButtonEvents_CWBindingDataUpdatedEvent
+    public class _DCWButtonEvents_CWBindingDataUpdatedEvent : System.EventArgs
     {
         public short index;
         public CWUIControlsLib.CWData data;
-        public bool ignore;
+        /// <summary>
+        /// The initializer is always overwritten by the constructor, so the value handlers see is
+        /// whatever the control passed in.
+        /// </summary>
+        public bool ignore = false;
 
         public _DCWButtonEvents_CWBindingDataUpdatedEvent(short index, CWUIControlsLib.CWData data, bool ignore)
         {

@@ -8,7 +8,7 @@ namespace AxCWUIControlsLib
     /// <summary>
     /// Fields are public and writable, so a handler can change them.
     /// </summary>
-    public class _DCWButtonEvents_CWBindingStatusUpdatedEvent
+    public class _DCWButtonEvents_CWBindingStatusUpdatedEvent : System.EventArgs
     {
         public short index;
         public int status;

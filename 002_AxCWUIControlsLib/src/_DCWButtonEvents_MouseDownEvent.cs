@@ -8,7 +8,7 @@ namespace AxCWUIControlsLib
     /// <summary>
     /// The x and y fields are in whatever units the ActiveX control reports.
     /// </summary>
-    public class _DCWButtonEvents_MouseDownEvent
+    public class _DCWButtonEvents_MouseDownEvent : System.EventArgs
     {
         public short button;
         public short shift;

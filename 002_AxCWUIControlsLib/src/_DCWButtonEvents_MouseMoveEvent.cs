@@ -8,7 +8,7 @@ namespace AxCWUIControlsLib
     /// <summary>
     /// Same layout as the MouseDown and MouseUp arguments.
     /// </summary>
-    public class _DCWButtonEvents_MouseMoveEvent
+    public class _DCWButtonEvents_MouseMoveEvent : System.EventArgs
     {
         public short button;
         public short shift;

@@ -8,7 +8,7 @@ namespace AxCWUIControlsLib
     /// <summary>
     /// Same layout as the MouseDown arguments: button, shift and x, y.
     /// </summary>
-    public class _DCWButtonEvents_MouseUpEvent
+    public class _DCWButtonEvents_MouseUpEvent : System.EventArgs
     {
         public short button;
         public short shift;

@@ -226,7 +226,7 @@ namespace CWUIControlsLib
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("_Value"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("D940E4BE-6079-11CE-88CB-0020AF6845F6"), ComSourceInterfaces("CWUIControlsLib._DCWButtonEvents\0\0")]
-    public class CWButtonClass : _DCWButton, CWButton, _DCWButtonEvents_Event
+    public partial class CWButtonClass : _DCWButton, CWButton, _DCWButtonEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(15)]
         public virtual extern void SetBuiltinStyle(CWButtonStyles Style);

@@ -164,104 +164,79 @@ namespace CWUIControlsLib
     #endregion
 
     #region _DCWGraphEvents delegates
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_ClickEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_DblClickEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_KeyPressEventHandler(ref short KeyAscii);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_CursorChangeEventHandler(ref int CursorIndex, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos, ref bool bTracking);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_CursorMouseMoveEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos, ref short CursorIndex, ref int CursorPart);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_CursorMouseUpEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos, ref short CursorIndex, ref int CursorPart);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_CursorMouseDownEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos, ref short CursorIndex, ref int CursorPart);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_PlotMouseDownEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object xData, [MarshalAs(UnmanagedType.Struct)] ref object YData, ref short PlotIndex, ref int PointIndex);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_PlotMouseMoveEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object xData, [MarshalAs(UnmanagedType.Struct)] ref object YData, ref short PlotIndex, ref int PointIndex);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_PlotMouseUpEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object xData, [MarshalAs(UnmanagedType.Struct)] ref object YData, ref short PlotIndex, ref int PointIndex);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_PlotAreaMouseDownEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_PlotAreaMouseMoveEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_PlotAreaMouseUpEventHandler(ref short Button, ref short Shift, [MarshalAs(UnmanagedType.Struct)] ref object XPos, [MarshalAs(UnmanagedType.Struct)] ref object YPos);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_AnnotationChangeEventHandler(ref int AnnotationIndex, ref int AnnotationPart, ref bool bTracking);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_AnnotationMouseMoveEventHandler(ref short Button, ref short Shift, ref double XPos, ref double YPos, ref int AnnotationIndex, ref int AnnotationPart);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DCWGraphEvents_AnnotationMouseUpEventHandler(ref short Button, ref short Shift, ref double XPos, ref double YPos, ref int AnnotationIndex, ref int AnnotationPart);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_AnnotationMouseDownEventHandler(ref short Button, ref short Shift, ref double XPos, ref double YPos, ref int AnnotationIndex, ref int AnnotationPart);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_ReadyStateChangeEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_CWBindingDataUpdatedEventHandler(short Index, [MarshalAs(UnmanagedType.Interface)] CWData Data, ref bool Ignore);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _DCWGraphEvents_CWBindingStatusUpdatedEventHandler(short Index, int Status, int Error, [MarshalAs(UnmanagedType.BStr)] string Message);
     #endregion
 }

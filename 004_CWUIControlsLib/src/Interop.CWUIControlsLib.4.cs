@@ -439,25 +439,20 @@ namespace CWUIControlsLib
     }
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCWKnobEvents_CWBindingDataUpdatedEventHandler(short Index,
     [MarshalAs(UnmanagedType.Interface)] CWData Data, ref bool Ignore) ;
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCWKnobEvents_CWBindingStatusUpdatedEventHandler(short Index,
     int Status, int Error,[MarshalAs(UnmanagedType.BStr)] string Message) ;
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCWKnobEvents_ClickEventHandler() ;
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCWKnobEvents_DblClickEventHandler() ;
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DCWKnobEvents_KeyDownEventHandler(ref short KeyCode,
     short Shift) ;
 

@@ -1,4 +1,5 @@
 namespace CWUIControlsLib {
+    using stdole;
     
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(272)))]

@@ -2,6 +2,5 @@ using System.Runtime.InteropServices;
 
 namespace CWUIControlsLib;
 
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void _DCWKnobEvents_KeyPressEventHandler(ref short KeyAscii);

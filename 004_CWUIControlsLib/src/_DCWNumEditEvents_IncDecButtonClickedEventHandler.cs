@@ -3,5 +3,4 @@ using System.Runtime.InteropServices;
 namespace CWUIControlsLib;
 
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void _DCWNumEditEvents_IncDecButtonClickedEventHandler(bool IncButton);

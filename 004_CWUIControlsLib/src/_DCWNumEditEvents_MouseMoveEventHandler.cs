@@ -2,6 +2,5 @@ using System.Runtime.InteropServices;
 
 namespace CWUIControlsLib;
 
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void _DCWNumEditEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);

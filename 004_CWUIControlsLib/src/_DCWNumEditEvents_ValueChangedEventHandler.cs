@@ -2,6 +2,5 @@ using System.Runtime.InteropServices;
 
 namespace CWUIControlsLib;
 
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void _DCWNumEditEvents_ValueChangedEventHandler([MarshalAs(UnmanagedType.Struct)] ref object Value, [MarshalAs(UnmanagedType.Struct)] ref object PreviousValue, bool OutOfRange);

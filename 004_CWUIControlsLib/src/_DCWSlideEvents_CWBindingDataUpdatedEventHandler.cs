@@ -3,6 +3,5 @@ using System.Runtime.InteropServices;
 
 namespace CWUIControlsLib{
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void _DCWSlideEvents_CWBindingDataUpdatedEventHandler(short Index, [MarshalAs(UnmanagedType.Interface)] CWData Data, ref bool Ignore);
 }

@@ -2,6 +2,5 @@ using System.Runtime.InteropServices;
 
 namespace CWUIControlsLib{
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate void _DCWSlideEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 }
