@@ -154,6 +154,42 @@ namespace symeTia
 			return DecrAnsi_Ret;
 		}
 		
+		/// <summary>
+		/// CRC-32 (IEEE) of the file's lines outside its [SECURITY] section, which holds the
+		/// checksum itself; line ends and blank lines do not count. The value is the CRC's
+		/// 32 bits read as a signed number, so it fits the Int32 that the file check reads back.
+		/// </summary>
+		public long GetCrc(string fileName)
+		{
+			uint crc = 0xFFFFFFFF;
+			bool inSecurity = false;
+			foreach (string line in System.IO.File.ReadAllLines(fileName, System.Text.Encoding.GetEncoding(28591)))
+			{
+				string text = line.TrimEnd('\r');
+				if (text.Trim().Length == 0)
+				{
+					continue;
+				}
+				if (text.TrimStart().StartsWith("["))
+				{
+					inSecurity = text.Trim().Equals("[SECURITY]", System.StringComparison.OrdinalIgnoreCase);
+				}
+				if (inSecurity)
+				{
+					continue;
+				}
+				foreach (char ch in text + "\n")
+				{
+					crc ^= (byte) ch;
+					for (int k = 0; k < 8; k++)
+					{
+						crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
+					}
+				}
+			}
+			return (int) ~crc;
+		}
+		
 		private int CheckSum(string s)
 		{
 			int CheckSum_Ret;
