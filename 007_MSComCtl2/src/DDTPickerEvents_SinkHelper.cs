@@ -189,6 +189,12 @@ namespace MSComCtl2
             }
         }
 
+        void DDTPickerEvents.FormatSize(string CallbackField, out short Size)
+        {
+            Size = 0;
+            FormatSize(CallbackField, ref Size);
+        }
+
         public void Format(string bstrOldFormat, ref string bstrNewFormat)
         {
             DDTPickerEvents_FormatEventHandler handler = m_FormatDelegate;
@@ -196,6 +202,12 @@ namespace MSComCtl2
             {
                 handler(bstrOldFormat, out bstrNewFormat);
             }
+        }
+
+        void DDTPickerEvents.Format(string CallbackField, out string FormattedString)
+        {
+            FormattedString = null;
+            Format(CallbackField, ref FormattedString);
         }
 
         public void DropDown()

@@ -3,7 +3,6 @@ namespace MSComCtl2
     using System.Runtime.InteropServices;
     
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void DFlatSBEvents_ScrollEventHandler();
 }

@@ -1,6 +1,10 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_DateClickEventHandler(System.DateTime DateClicked);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_DateClickEventHandler([In] DateTime DateClicked);
 }

@@ -1,6 +1,10 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_DateDblClickEventHandler(System.DateTime DateDbClicked);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_DateDblClickEventHandler([In] DateTime DateDblClicked);
 }

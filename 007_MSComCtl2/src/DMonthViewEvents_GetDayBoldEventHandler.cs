@@ -1,6 +1,10 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_GetDayBoldEventHandler(System.DateTime StartDate, short count, ref System.Array state);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_GetDayBoldEventHandler([In] DateTime StartDate, [In] short Count, [In, Out] ref Array State);
 }

@@ -1,6 +1,10 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_MouseMoveEventHandler(short Button, short Shift, int x, int y);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 }

@@ -1,6 +1,11 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_OLESetDataEventHandler(ref DataObject Data, ref short DataFormat);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_OLESetDataEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref short DataFormat);
 }

@@ -1,6 +1,11 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_OLEStartDragEventHandler(ref DataObject Data, ref int AllowedEffects);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_OLEStartDragEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int AllowedEffects);
 }

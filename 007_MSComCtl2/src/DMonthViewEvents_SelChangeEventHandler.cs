@@ -1,6 +1,10 @@
-namespace MSComCtl2 {
+namespace MSComCtl2
+{
     using System;
+    using System.Runtime.InteropServices;
+    
     
     [System.CLSCompliantAttribute(false)]
-    public delegate void DMonthViewEvents_SelChangeEventHandler(System.DateTime StartDate, System.DateTime EndDate, out bool Cancel);
+    [ComVisible(false)]
+    public delegate void DMonthViewEvents_SelChangeEventHandler([In] DateTime StartDate, [In] DateTime EndDate, out bool Cancel);
 }

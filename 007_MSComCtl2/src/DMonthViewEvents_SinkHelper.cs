@@ -179,6 +179,12 @@ namespace MSComCtl2 {
             }
         }
         
+        /// <summary>Method implementing DMonthViewEvents.SelChange</summary>
+        void DMonthViewEvents.SelChange(System.DateTime StartDate, System.DateTime EndDate, out bool Cancel) {
+            Cancel = false;
+            this.SelChange(StartDate, EndDate, ref Cancel);
+        }
+        
         /// <summary>Method implementing DMonthViewEvents.GetDayBold</summary>
         public void GetDayBold(System.DateTime StartDate, short count, ref System.Array state) {
             if ((this.m_GetDayBoldDelegate != null)) {

@@ -3,7 +3,6 @@ namespace MSComCtl2
     using System.Runtime.InteropServices;
     
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void DUpDownEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
 }

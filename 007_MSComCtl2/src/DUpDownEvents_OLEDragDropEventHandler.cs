@@ -4,7 +4,6 @@ namespace MSComCtl2
     using System.Runtime.InteropServices;
     
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisible(false)]
     public delegate void DUpDownEvents_OLEDragDropEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
 }

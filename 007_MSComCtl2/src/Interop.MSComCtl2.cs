@@ -7,23 +7,18 @@ using System.Runtime.InteropServices;
 namespace MSComCtl2;
 
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void DUpDownEvents_OLEDragOverEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In][Out] ref int Effect, [In][Out] ref short Button, [In][Out] ref short Shift, [In][Out] ref float x, [In][Out] ref float y, [In][Out] ref short State);
 
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void DUpDownEvents_OLEGiveFeedbackEventHandler([In][Out] ref int Effect, [In][Out] ref bool DefaultCursors);
 
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void DUpDownEvents_OLESetDataEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In][Out] ref short DataFormat);
 
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void DUpDownEvents_OLEStartDragEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In][Out] ref int AllowedEffects);
 
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void DUpDownEvents_UpClickEventHandler();
 
 [ComImport]
@@ -221,6 +216,84 @@ public interface IAnimation
 [TypeLibType(4304)]
 public interface IDTPicker
 {
+    [DispId(10)]
+    FormatConstants Format { get; set; }
+
+    [DispId(1)]
+    uint CalendarBackColor { get; set; }
+
+    [DispId(2)]
+    uint CalendarForeColor { get; set; }
+
+    [DispId(3)]
+    uint CalendarTitleBackColor { get; set; }
+
+    [DispId(4)]
+    uint CalendarTitleForeColor { get; set; }
+
+    [DispId(5)]
+    uint CalendarTrailingForeColor { get; set; }
+
+    [DispId(6)]
+    bool CheckBox { get; set; }
+
+    [DispId(7)]
+    string CustomFormat { get; set; }
+
+    [DispId(8)]
+    object Day { get; set; }
+
+    [DispId(9)]
+    object DayOfWeek { get; set; }
+
+    [DispId(-514)]
+    bool Enabled { get; set; }
+
+    [DispId(-512)]
+    stdole.IFontDisp Font { get; set; }
+
+    [DispId(11)]
+    object Hour { get; set; }
+
+    [DispId(-515)]
+    int hWnd { get; set; }
+
+    [DispId(12)]
+    DateTime MaxDate { get; set; }
+
+    [DispId(13)]
+    DateTime MinDate { get; set; }
+
+    [DispId(14)]
+    object Minute { get; set; }
+
+    [DispId(15)]
+    object Month { get; set; }
+
+    [DispId(16)]
+    stdole.IPictureDisp MouseIcon { get; set; }
+
+    [DispId(17)]
+    MousePointerConstants MousePointer { get; set; }
+
+    [DispId(1551)]
+    OLEDropConstants OLEDropMode { get; set; }
+
+    [DispId(18)]
+    object Second { get; set; }
+
+    [DispId(19)]
+    bool UpDown { get; set; }
+
+    [DispId(20)]
+    object Value { get; set; }
+
+    [DispId(0)]
+    object _Value { get; set; }
+
+    [DispId(21)]
+    object Year { get; set; }
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(-512)]
     [SpecialName]
@@ -271,6 +344,109 @@ public interface IFlatSB
 [TypeLibType(4304)]
 public interface IMonthView
 {
+    [DispId(-520)]
+    AppearanceConstants Appearance { get; set; }
+
+    [DispId(-501)]
+    uint BackColor { get; set; }
+
+    [DispId(-504)]
+    BorderStyleConstants BorderStyle { get; set; }
+
+    [DispId(1)]
+    short Day { get; set; }
+
+    [DispId(3)]
+    DayConstants DayOfWeek { get; set; }
+
+    [DispId(-514)]
+    bool Enabled { get; set; }
+
+    [DispId(-513)]
+    uint ForeColor { get; set; }
+
+    [DispId(-512)]
+    stdole.IFontDisp Font { get; set; }
+
+    [DispId(-515)]
+    int hWnd { get; set; }
+
+    [DispId(4)]
+    DateTime MaxDate { get; set; }
+
+    [DispId(5)]
+    short MaxSelCount { get; set; }
+
+    [DispId(6)]
+    DateTime MinDate { get; set; }
+
+    [DispId(7)]
+    MonthConstants Month { get; set; }
+
+    [DispId(8)]
+    uint MonthBackColor { get; set; }
+
+    [DispId(9)]
+    short MonthColumns { get; set; }
+
+    [DispId(10)]
+    short MonthRows { get; set; }
+
+    [DispId(11)]
+    stdole.IPictureDisp MouseIcon { get; set; }
+
+    [DispId(12)]
+    MousePointerConstants MousePointer { get; set; }
+
+    [DispId(13)]
+    bool MultiSelect { get; set; }
+
+    [DispId(1551)]
+    OLEDropConstants OLEDropMode { get; set; }
+
+    [DispId(14)]
+    short ScrollRate { get; set; }
+
+    [DispId(15)]
+    DateTime SelEnd { get; set; }
+
+    [DispId(16)]
+    DateTime SelStart { get; set; }
+
+    [DispId(17)]
+    bool ShowToday { get; set; }
+
+    [DispId(18)]
+    bool ShowWeekNumbers { get; set; }
+
+    [DispId(19)]
+    DayConstants StartOfWeek { get; set; }
+
+    [DispId(20)]
+    uint TitleBackColor { get; set; }
+
+    [DispId(21)]
+    uint TitleForeColor { get; set; }
+
+    [DispId(22)]
+    uint TrailingForeColor { get; set; }
+
+    [DispId(23)]
+    DateTime Value { get; set; }
+
+    [DispId(0)]
+    DateTime _Value { get; set; }
+
+    [DispId(25)]
+    short Week { get; set; }
+
+    [DispId(26)]
+    short Year { get; set; }
+
+    bool get_DayBold([In] DateTime dateIndex);
+
+    void set_DayBold([In] DateTime dateIndex, [In] bool pbDayBold);
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(-512)]
     [SpecialName]

@@ -10,6 +10,109 @@ namespace MSComCtl2 {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MonthViewClass : IMonthView, MonthView, DMonthViewEvents_Event {
         
+        [DispId(-520)]
+        public virtual extern AppearanceConstants Appearance { get; set; }
+
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+
+        [DispId(-504)]
+        public virtual extern BorderStyleConstants BorderStyle { get; set; }
+
+        [DispId(1)]
+        public virtual extern short Day { get; set; }
+
+        [DispId(3)]
+        public virtual extern DayConstants DayOfWeek { get; set; }
+
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+
+        [DispId(-513)]
+        public virtual extern uint ForeColor { get; set; }
+
+        [DispId(-512)]
+        public virtual extern stdole.IFontDisp Font { get; set; }
+
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+
+        [DispId(4)]
+        public virtual extern DateTime MaxDate { get; set; }
+
+        [DispId(5)]
+        public virtual extern short MaxSelCount { get; set; }
+
+        [DispId(6)]
+        public virtual extern DateTime MinDate { get; set; }
+
+        [DispId(7)]
+        public virtual extern MonthConstants Month { get; set; }
+
+        [DispId(8)]
+        public virtual extern uint MonthBackColor { get; set; }
+
+        [DispId(9)]
+        public virtual extern short MonthColumns { get; set; }
+
+        [DispId(10)]
+        public virtual extern short MonthRows { get; set; }
+
+        [DispId(11)]
+        public virtual extern stdole.IPictureDisp MouseIcon { get; set; }
+
+        [DispId(12)]
+        public virtual extern MousePointerConstants MousePointer { get; set; }
+
+        [DispId(13)]
+        public virtual extern bool MultiSelect { get; set; }
+
+        [DispId(1551)]
+        public virtual extern OLEDropConstants OLEDropMode { get; set; }
+
+        [DispId(14)]
+        public virtual extern short ScrollRate { get; set; }
+
+        [DispId(15)]
+        public virtual extern DateTime SelEnd { get; set; }
+
+        [DispId(16)]
+        public virtual extern DateTime SelStart { get; set; }
+
+        [DispId(17)]
+        public virtual extern bool ShowToday { get; set; }
+
+        [DispId(18)]
+        public virtual extern bool ShowWeekNumbers { get; set; }
+
+        [DispId(19)]
+        public virtual extern DayConstants StartOfWeek { get; set; }
+
+        [DispId(20)]
+        public virtual extern uint TitleBackColor { get; set; }
+
+        [DispId(21)]
+        public virtual extern uint TitleForeColor { get; set; }
+
+        [DispId(22)]
+        public virtual extern uint TrailingForeColor { get; set; }
+
+        [DispId(23)]
+        public virtual extern DateTime Value { get; set; }
+
+        [DispId(0)]
+        public virtual extern DateTime _Value { get; set; }
+
+        [DispId(25)]
+        public virtual extern short Week { get; set; }
+
+        [DispId(26)]
+        public virtual extern short Year { get; set; }
+        
+        public virtual extern bool get_DayBold([In] DateTime dateIndex);
+        
+        public virtual extern void set_DayBold([In] DateTime dateIndex, [In] bool pbDayBold);
+        
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-512)]
         public virtual extern void let_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] stdole.IFontDisp ppFont);

@@ -53,37 +53,37 @@ namespace MSComCtl2
 		void OLEDragDrop([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
 	}
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_ClickEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_DblClickEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_OLEStartDragEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int AllowedEffects);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_OLEGiveFeedbackEventHandler([In, Out] ref int Effect, [In, Out] ref bool DefaultCursors);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_OLESetDataEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref short DataFormat);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_OLECompleteDragEventHandler([In, Out] ref int Effect);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_OLEDragOverEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y, [In, Out] ref short State);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DAnimationEvents_OLEDragDropEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
 
 	// DTPicker
@@ -171,63 +171,63 @@ namespace MSComCtl2
 		void OLEDragDrop([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
 	}
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_CallbackKeyDownEventHandler([In] short KeyCode, [In] short Shift, [In, MarshalAs(UnmanagedType.BStr)] string CallbackField, [In, Out] ref DateTime CallbackDate);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_ChangeEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_CloseUpEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_DropDownEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_FormatEventHandler([In, MarshalAs(UnmanagedType.BStr)] string CallbackField, [MarshalAs(UnmanagedType.BStr)] out string FormattedString);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_FormatSizeEventHandler([In, MarshalAs(UnmanagedType.BStr)] string CallbackField, out short Size);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_ClickEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_DblClickEventHandler();
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_KeyPressEventHandler(ref short KeyAscii);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_OLEStartDragEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int AllowedEffects);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_OLEGiveFeedbackEventHandler([In, Out] ref int Effect, [In, Out] ref bool DefaultCursors);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_OLESetDataEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref short DataFormat);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_OLECompleteDragEventHandler([In, Out] ref int Effect);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_OLEDragOverEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y, [In, Out] ref short State);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void DDTPickerEvents_OLEDragDropEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref DataObject Data, [In, Out] ref int Effect, [In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
 }

@@ -1,0 +1,9 @@
+namespace MSComCtl2;
+
+public enum AppearanceConstants
+{
+}
+
+public enum BorderStyleConstants
+{
+}

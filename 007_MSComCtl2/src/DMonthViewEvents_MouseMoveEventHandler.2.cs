@@ -1,9 +1,0 @@
-namespace MSComCtl2
-{
-    using System.Runtime.InteropServices;
-    
-    
-    [TypeLibTypeAttribute(((short)(16)))]
-    [ComVisible(false)]
-    public delegate void DMonthViewEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
-}
