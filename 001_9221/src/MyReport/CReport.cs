@@ -430,7 +430,7 @@ namespace MyReport
                 string Str_TempBitmapPathF5Screenshot = File.GetCurrentTemporaryBitmapPath();
 
                 // The image object is passed to the engine as variable Z_LOGO.
-                ListLabelHandle.Variables.Add("Z_LOGO", Image.FromFile(Str_TempBitmapPathF5Screenshot));
+                ListLabelHandle.Variables.Add("Z_LOGO", Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(Str_TempBitmapPathF5Screenshot))));
 
                 // Applikationsversion ermitteln
                 MyRegistry.CRegistry Registry = new MyRegistry.CRegistry();

@@ -38,6 +38,7 @@ namespace _9221
 			// Erforderlich für die Unterstützung des Windows Form-Designers.
 			//
 			InitializeComponent();
+			OtherInitialize();
 
 			// Overwrites the designer's fixed captions, so it must run after InitializeComponent
 			// has created the controls.

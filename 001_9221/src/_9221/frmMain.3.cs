@@ -699,6 +699,18 @@ namespace _9221
 					this.PrintReportVonDatei();
 					break;
 				case 9: //Beenden
+					this.Close();
+					break;
+				case 13:
+					//- Parameter in Gerät
+					this.InitParameterInGeraet();
+					break;
+				case 14:
+					//- Min/Max-Markierung zurücksetzen
+					if (!CGlobal.GlobalSerial.OpenMyPort() || !CGlobal.GlobalSerial.SendCommand("RMIN!") || !CGlobal.GlobalSerial.SendCommand("RMAX!"))
+					{
+						MessageBox.Show(this, CGlobal.GlobalSerial.GetErrorString(true), CGlobal.Lang.Get(2713), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					}
 					break;
 				default:
 					System.Windows.Forms.MessageBox.Show(this, CGlobal.Lang.Get(2701), CGlobal.Lang.Get(2700), MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -12,13 +12,10 @@ using System;
 using System.Windows.Forms;
 using DeviceSettings;
 using Communication;
-using MyMessageBox;
 using MyFile;
-using MyMath;
 using MyProgress;
 using MyIni;
 using MyLanguage;
-using _9221.My.Resources;
 
 namespace _9221
 {
@@ -379,9 +376,9 @@ namespace _9221
                 this.panParameterize.BringToFront();
                 this.panParameterize.Visible = true; //  Parameterbereich anzeigen
 
-                SetStatusBar(true, CGlobal.Lang.Get((uint)MyLanguage.CTranslate.CTransString.strInfo16), false); //  auf Defaultwerte initialisiert
+                SetStatusBar(true, CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strInfo16), false); //  auf Defaultwerte initialisiert
             }
-            catch { MessageBox.Show(this, CGlobal.Lang.Get((uint)MyLanguage.CTranslate.CTransString.strError35), CGlobal.Lang.Get((uint)MyLanguage.CTranslate.CTransString.strError36)); }
+            catch { MessageBox.Show(this, CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strError35), CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strError36)); }
         }
 
         //#####################################

@@ -182,8 +182,8 @@ namespace _9221
 		private System.Windows.Forms.CheckBox chkBewertungResetMaxWert;
 		private System.Windows.Forms.Label labEinheitMinimalwert;
 		private System.Windows.Forms.Label labEinheitMaximalwert;
-		private System.Windows.Forms.Panel panBursterGif;
-		private System.Windows.Forms.PictureBox picBursterGif;
+		private System.Windows.Forms.Panel panSeldetecGif;
+		private System.Windows.Forms.PictureBox picSeldetecGif;
 		private System.Windows.Forms.Label labMessverfahrenIndexALTR;
 		private System.Windows.Forms.Label labMessverfahrenIndexDCR;
 		private System.Windows.Forms.Label labMessverfahrenIndexDC;

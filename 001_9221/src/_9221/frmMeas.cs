@@ -900,7 +900,7 @@ namespace _9221
 						{
 							excel.ExcelCreateStandardEntry(strStationsname, strSeriennummer, strProgrammname, strUnit);
 						}
-						excel.AddNewDataColumn(dblTimestamp, dblMesswert, dblTaraWert, dblMinWert, dblMaxWert, dblSUGW, dblSOGW, strBewertung);
+						excel.AddNewDataColumn(dblTimestamp, dblMesswert, dblTaraWert, dblMinWert, dblMaxWert, dblSOGW, dblSUGW, strBewertung);
 					}
 				}
 				else
