@@ -296,8 +296,9 @@ namespace _9221
 			objFsetup.ShowDialog();
 
 			// The setup dialog may have changed the global settings. These calls apply them to the
-			// form again: display, precision, group locks, help path and status bar.
+			// form again: display, side-menu slots, precision, group locks, help path and status bar.
 			UpdateUI();
+			DockDetailButtons((byte)numPanButtonWert.Value);
 			SetParameterPrecision();
 			SetParameterSperre();
 			HilfePfadEinstellen();

@@ -194,7 +194,9 @@ namespace _9221
 			//Listeninhalt "Einheit"
 			this.cboKalibrierwertEinheit.Items.Insert(this.cboKalibrierwertEinheit.Items.Count, CGlobal.Lang.Get(2153));
 			this.cboKalibrierwertEinheit.Items.Insert(this.cboKalibrierwertEinheit.Items.Count, CGlobal.Lang.Get(2154));
-			this.cboKalibrierwertEinheit.SelectedIndex                  = iOldIndex;
+			// A shown unit is set to the one in force, which the settings dialog may have changed;
+			// its change event applies it to the calibration fields.
+			this.cboKalibrierwertEinheit.SelectedIndex                  = iOldIndex < 0 ? iOldIndex : CGlobal.Int_KalibrierwertEinheit;
 
 			this.cmdTeachInUntererKalibrierwert.Text	                = CGlobal.Lang.Get(2177);
 			this.cmdTeachInObererKalibrierwert.Text	                    = CGlobal.Lang.Get(2178);
