@@ -104,7 +104,7 @@ namespace MyMeasTrigger
             {
                 bolStoppTriggerMessdauer = false;
             }
-            dblStoppTriggerMessdauerMs = objReg.GetSetupValueHKCU("Settings", "MeasurementStopTriggerTimeValue", 3000) / 1000;
+            dblStoppTriggerMessdauerMs = objReg.GetSetupValueHKCU("Settings", "MeasurementStopTriggerTimeValue", 3000) / 1000.0;
 
             bolMessungLaeuft = false;
             bolMessungBeendet = false;
