@@ -425,7 +425,7 @@ namespace MyReport
                 MyFile.CFile File = new MyFile.CFile();
 
                 // The logo is loaded from a temporary bitmap file. If the file is missing,
-                // Image.FromFile throws and the exception ends the whole print attempt in
+                // reading it throws and the exception ends the whole print attempt in
                 // InitReport's catch.
                 string Str_TempBitmapPathF5Screenshot = File.GetCurrentTemporaryBitmapPath();
 
