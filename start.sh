@@ -10,7 +10,7 @@ port=${TRANSMITTER_PORT:-5021}
 mono stubs/Transmitter/bin/Debug/net48/Transmitter.exe "$port" "$HOME/.transmitter-state" &
 trap 'kill $! 2>/dev/null' EXIT
 values=$HOME/.mono/registry/CurrentUser/software/seldetec/9221-p001/settings/values.xml
-comport=$(sed -n 's/.*name="ComPort" type="int">\([0-9]*\)<.*/\1/p' "$values" 2>/dev/null || true)
+comport=$(tr '\n' ' ' 2>/dev/null < "$values" | sed -n 's/.*name="ComPort"[^>]*>\([0-9]*\)<.*/\1/p' || true)
 export "MSCOMM_PORT${comport:-1}=127.0.0.1:$port"
 export MONO_IOMAP=all PATH="$PWD/stubs/notepad:$PATH"
 run=(mono 001_9221/bin/Debug/net48/9221.exe)
