@@ -183,6 +183,33 @@ namespace Tests
         }
 
         [Fact]
+        public void SlotCaptionSendsTheFormOnceAndMarksItUnchanged()
+        {
+            using (new ProgramState())
+            using (var main = ProgramState.StartMain())
+            {
+                ProgramState.Set("Settings", "MessageSettingsChanged", 1);
+                main.Show();
+                CGlobal.Bol_Master = true;
+                ProgramState.Call(main, "DockDetailButtons", (byte)1);
+                ProgramState.Call(main, "InitNeueParameter");
+                ProgramState.Get<TextBox>(main, "txtProgrammnamePNAM").Text = "Caption";
+                Assert.False(ProgramState.Get<bool>(main, "bolGespeichertUebertragen"));
+                var link = ProgramState.Get<LinkLabel>(main, "lnkImgButton3");
+                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                using (var ui = new DialogAnswers(null))
+                {
+                    foreach (int msg in new[] { 0x201, 0x202 })   // left button down and up on the caption
+                        wndProc.Invoke(link, new object[] { Message.Create(link.Handle, msg, (IntPtr)1, (IntPtr)((8 << 16) | link.Width / 2)) });
+                    Assert.True((bool)ProgramState.Call(main, "ParameterDialogBeenden"));
+                    Assert.Equal(new[] { CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strInfo4),
+                        CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strInfo10) }, ui.Questions);
+                }
+                Assert.Equal("Caption", Read().PNAM);
+            }
+        }
+
+        [Fact]
         public void CommandInterpreterListsRepeatedRepliesAndShowsNak()
         {
             using (var dlg = new frmCommandInterpreter())

@@ -86,7 +86,7 @@ namespace Tests
             foreach (var p in FileFields())
             {
                 i++;
-                object v = p.PropertyType == typeof(string) ? "S_" + p.Name : p.PropertyType == typeof(double) ? i + 0.125
+                object v = p.PropertyType == typeof(string) ? "S+" + p.Name : p.PropertyType == typeof(double) ? i + 0.125
                     : p.PropertyType == typeof(sbyte) ? (object)(sbyte)-i : p.PropertyType == typeof(int) ? -100 * i : (object)i;
                 p.SetValue(s, Convert.ChangeType(v, p.PropertyType));
             }
@@ -128,10 +128,30 @@ namespace Tests
         }
 
         [Fact]
+        public void SavingTheFormMarksItUnchangedSoLeavingAsksNoMore()
+        {
+            using (new ProgramState())
+            using (var main = ProgramState.StartMain())
+            {
+                ProgramState.Set("Settings", "MessageSettingsChanged", 1);
+                main.Show();
+                ProgramState.Call(main, "InitNeueParameter");
+                ProgramState.Call(main, "SetStatusBarChanged");
+                using (var ui = new DialogAnswers(file))
+                {
+                    ProgramState.Call(main, "cmdPanParameterizeSave_Click", null, EventArgs.Empty);
+                    Assert.True((bool)ProgramState.Call(main, "ParameterDialogBeenden"));
+                    Assert.Equal(new[] { CGlobal.Lang.Get(2611) }, ui.Questions);
+                }
+                Assert.True(File.Exists(file));
+            }
+        }
+
+        [Fact]
         public void FileEditedByHandIsChangedAndOpensOnlyAfterTheQuestion()
         {
             Save(Distinct(), file);
-            File.WriteAllText(file, File.ReadAllText(file).Replace("PNAM=S_PNAM", "PNAM=Edited"));
+            File.WriteAllText(file, File.ReadAllText(file).Replace("PNAM=S+PNAM", "PNAM=Edited"));
 
             Assert.Equal(1, new CFile().CheckCrc32(file));
             Assert.Null(Open(file, DialogResult.No, out var questions));
@@ -147,7 +167,7 @@ namespace Tests
             Assert.Equal(0, new CFile().CheckCrc32(file));
             var loaded = Open(file, DialogResult.Yes, out var questions);
             Assert.Equal(new[] { CGlobal.Lang.Get(2613) }, questions);
-            Assert.Equal("S_PNAM", loaded.PNAM);
+            Assert.Equal("S+PNAM", loaded.PNAM);
         }
     }
 }

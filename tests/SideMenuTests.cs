@@ -65,7 +65,7 @@ namespace Tests
         public static T Get<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        public static void Call(object o, string name, params object[] args) =>
+        public static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
     }
 
@@ -97,6 +97,7 @@ namespace Tests
                 bool filled = slot <= Slots[category].Length;
                 Assert.Equal(filled, button.Visible);
                 Assert.Equal(filled, link.Visible);
+                Assert.Equal(filled ? Cursors.Hand : Cursors.Arrow, ProgramState.Get<Panel>(main, "panButton" + slot).Cursor);
                 if (!filled) continue;
                 var (img, text) = Slots[category][slot - 1];
                 Assert.Equal((int)img, button.ImageIndex);
@@ -134,6 +135,24 @@ namespace Tests
                 main.Show();
                 Assert.Equal(3, ProgramState.Get<NumericUpDown>(main, "numPanButtonWert").Value);
                 AssertDocked(main, 3);
+            }
+        }
+
+        [Fact]
+        public void QuitWithUnsavedParametersAsksOnceAndCloses()
+        {
+            ProgramState.Set("Settings", "MessageSettingsChanged", 1);
+            using (var main = ProgramState.StartMain())
+            {
+                main.Show();
+                ProgramState.Call(main, "InitNeueParameter");
+                ProgramState.Call(main, "SetStatusBarChanged");
+                using (var ui = new DialogAnswers(null))
+                {
+                    ProgramState.Call(main, "mnuQuit_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { CGlobal.Lang.Get(2632) }, ui.Questions);
+                }
+                Assert.True(main.IsDisposed);
             }
         }
 

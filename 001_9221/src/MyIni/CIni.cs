@@ -16,7 +16,7 @@ namespace MyIni
         public int ReadValue(string strSection, string strKey, string strDefault, out string strReturnString, string strFilename)
         {
             byte[] srBuffer = new byte[this.intBufferLen];
-            Encoding objEncoding = Encoding.UTF7;
+            Encoding objEncoding = Encoding.Default;
             int intLength = GetPrivateProfileString(strSection, strKey, strDefault, srBuffer, this.intBufferLen, strFilename);
             strReturnString = objEncoding.GetString(srBuffer, 0, intLength);
             return intLength;
@@ -35,7 +35,7 @@ namespace MyIni
             int intLength = GetPrivateProfileString(null, null, null, srBuffer, this.intBufferLen, this.strIniFilename);
             if (intLength != 0)
             {
-                Encoding objEncoding = Encoding.UTF7;
+                Encoding objEncoding = Encoding.Default;
                 poSections = objEncoding.GetString(srBuffer, 0, intLength - 1).Split(new char[1]);
             }
         }
@@ -46,7 +46,7 @@ namespace MyIni
             int intLength = GetPrivateProfileString(psSection, null, null, srBuffer, this.intBufferLen, this.strIniFilename);
             if (intLength != 0)
             {
-                Encoding objEncoding = Encoding.UTF7;
+                Encoding objEncoding = Encoding.Default;
                 poValues = objEncoding.GetString(srBuffer, 0, intLength - 1).Split(new char[1]);
             }
         }

@@ -20,7 +20,7 @@ namespace _9221
             imgPruefbericht = 11,
             imgInitParameterInGeraet = 13,
             imgResetMarking = 14,
-            imgBlank = 15,
+            imgBlank = -1,  // no image: the slot keeps the arrow cursor and runs nothing
         }
     }
 }

@@ -234,9 +234,9 @@ namespace _9221
 			// The beta flag only chooses between two version formats, and both insert
 			// ProductVersion.
 			if (CGlobal.Bool_BETA_SOFTWARE)
-				labVersion.Text = string.Format(CGlobal.Lang.Get(3304),this.ProductVersion);
+				labVersion.Text = string.Format(CGlobal.Lang.Get(3304),Application.ProductVersion);
 			else
-				labVersion.Text =  string.Format(CGlobal.Lang.Get(3303),this.ProductVersion) ;
+				labVersion.Text =  string.Format(CGlobal.Lang.Get(3303),Application.ProductVersion) ;
 			
 			// Firmeninformation
 			labBursterInfo.Text						=	string.Format(CGlobal.Lang.Get(3313), "2004-2006");

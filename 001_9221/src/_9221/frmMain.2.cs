@@ -512,7 +512,6 @@ namespace _9221
 			this.lnkImgButton3.Text = "Geräteparameter von Gerät";
 			this.lnkImgButton3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.lnkImgButton3.Click += new System.EventHandler(this.lnkImgButton3_Click);
-			this.lnkImgButton3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkImgButton3_LinkClicked);
 			// 
 			// lnkImgButton2
 			// 

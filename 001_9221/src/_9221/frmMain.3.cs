@@ -15,11 +15,8 @@ namespace _9221
 			
 		private void mnuQuit_Click(System.Object sender, System.EventArgs e)
 		{
-			if (!this.ParameterDialogBeenden())
-			{
-				return;
-			}
-			Application.Exit();
+			// frmMain_Closing asks about unsaved parameters, once
+			this.Close();
 		}
 		
 		private void frmMain_Load(System.Object sender, System.EventArgs e)

@@ -466,6 +466,7 @@ namespace _9221
 
                 if (bStatus)
                 {
+                    SetStatusBarNotChanged();
                     MessageBox.Show(this, CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strInfo10), CGlobal.Lang.Get((int)MyLanguage.CTranslate.CTransString.strCommError3), MessageBoxButtons.OK, MessageBoxIcon.Information); //  in Gerät übertragen
                 }
                 else

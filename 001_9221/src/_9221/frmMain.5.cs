@@ -23,8 +23,8 @@ namespace _9221
 	    /// <summary>
 	    /// Collects the form's parameters and writes them to a file through
 	    /// CFile.SaveDeviceParameter. If GetParameterFromDialog returns null, the method ends
-	    /// without any message. A true result from the save shows the localized success box, and a
-	    /// false one shows nothing. Any exception thrown while collecting or saving reaches the
+	    /// without any message. A true result from the save marks the form unchanged and shows the
+	    /// localized success box, and a false one shows nothing. Any exception thrown while collecting or saving reaches the
 	    /// catch, which shows a stop box, so callers never see it.
 	    /// </summary>
 	    void InitSpeichereParameterInDateiVonDialog()
@@ -41,6 +41,7 @@ namespace _9221
 				b = mFile.SaveDeviceParameter((DeviceSettings.CDeviceSettings) (mDeviceSettings));
 				if(b == true)
 				{
+					SetStatusBarNotChanged();
 					MessageBox.Show(this, CGlobal.Lang.Get(2611), CGlobal.Lang.Get(2612), MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 		    }
@@ -105,8 +106,8 @@ namespace _9221
 	    #region "Ereignisroutinen der Buttons des Dialogs"
 
 	    /// <summary>
-	    /// Writes the current form values to a file only; neither the changed flag nor the status
-	    /// bar is reset here.
+	    /// Writes the current form values to a file; a successful save resets the changed flag and
+	    /// the status bar.
 	    /// </summary>
 	    private void cmdPanParameterizeSave_Click(object sender, System.EventArgs e)
 	    {

@@ -306,7 +306,7 @@ namespace _9221
 			// These three writes go to the root of the setup key, not to a subsection, and
 			// overwrite the stored version, product and date on every start. Version is "V"
 			// followed by the form's ProductVersion.
-			oRegistry.SetSetupStringHKCU("", "Version", "V" + this.ProductVersion);
+			oRegistry.SetSetupStringHKCU("", "Version", "V" + Application.ProductVersion);
 			oRegistry.SetSetupStringHKCU("", "Product", "9221-P001");
 			oRegistry.SetSetupStringHKCU("", "Date", "02.02.2006");
 			// Precision defaults to 8 and calibration value precision defaults to 1.

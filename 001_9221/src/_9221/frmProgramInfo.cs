@@ -230,11 +230,11 @@ namespace _9221
 			// argument.
 			if (CGlobal.Bool_BETA_SOFTWARE == true)
 			{
-				labVersion.Text = string.Format(CGlobal.Lang.Get(3304),this.ProductVersion);
+				labVersion.Text = string.Format(CGlobal.Lang.Get(3304),Application.ProductVersion);
 			}
 			else
 			{
-				labVersion.Text = string.Format(CGlobal.Lang.Get(3303),this.ProductVersion);
+				labVersion.Text = string.Format(CGlobal.Lang.Get(3303),Application.ProductVersion);
 			}
 			labDate.Text = string.Format(CGlobal.Lang.Get(3302), "02.02.2006");
             labProductName.Text = string.Format(CGlobal.Lang.Get(4004), "9221-P001");
