@@ -49,22 +49,6 @@ namespace Tests
             return cc.GetDeviceSettings();
         }
 
-        /// <summary>Closes the message boxes of this thread while it runs and keeps their texts.</summary>
-        static Timer CloseBoxes(List<string> texts)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.Close();
-                }
-            };
-            t.Start();
-            return t;
-        }
-
         [Fact]
         public void ReadFetchesEveryParameterTheDeviceHolds()
         {
@@ -112,11 +96,11 @@ namespace Tests
             CGlobal.Bol_Messverfahren = CGlobal.Bol_Sensortest = CGlobal.Bol_Bewertung = CGlobal.Bol_Eingaenge = CGlobal.Bol_Profibus = CGlobal.Bol_Eigenschaften = true;
             var cc = new CCommunication();
             cc.SetDeviceSettings(new CDeviceSettings { STAN = "Allowed", MVST = 3 });
-            var boxes = new List<string>();
-            using (CloseBoxes(boxes))
+            var boxes = new DialogAnswers(null);
+            using (boxes)
                 Assert.True(cc.ProcessSetDeviceSettings());
 
-            string box = Assert.Single(boxes);
+            string box = Assert.Single(boxes.Questions);
             Assert.Contains(CGlobal.Lang.Get(2150), box);
             Assert.DoesNotContain(CGlobal.Lang.Get(2500), box);
             AssertFields(Read(), new[] { ("STAN", "Allowed"), ("MVST", "9") });
@@ -169,17 +153,17 @@ namespace Tests
             probe.Start();
             Environment.SetEnvironmentVariable("MSCOMM_PORT1", "127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port);
             probe.Stop();
-            var boxes = new List<string>();
+            var boxes = new DialogAnswers(null);
             try
             {
                 var cc = new CCommunication();
-                using (CloseBoxes(boxes))
+                using (boxes)
                     Assert.False(cc.ProcessGetDeviceSettings());
                 Assert.Null(cc.GetDeviceSettings());
             }
             finally { Environment.SetEnvironmentVariable("MSCOMM_PORT1", endpoint); }
             Assert.Equal(0x0200, CGlobal.GlobalSerial.GetSerialError());
-            Assert.Contains(CGlobal.GlobalSerial.GetErrorString(true), Assert.Single(boxes));
+            Assert.Contains(CGlobal.GlobalSerial.GetErrorString(true), Assert.Single(boxes.Questions));
         }
 
         [Fact]

@@ -24,8 +24,8 @@ namespace _9221
 	    /// Collects the form's parameters and writes them to a file through
 	    /// CFile.SaveDeviceParameter. If GetParameterFromDialog returns null, the method ends
 	    /// without any message. A true result from the save marks the form unchanged and shows the
-	    /// localized success box, and a false one shows nothing. Any exception thrown while collecting or saving reaches the
-	    /// catch, which shows a stop box, so callers never see it.
+	    /// localized success box, and a false one shows nothing. Any exception thrown while
+	    /// collecting or saving reaches the catch, which shows a stop box, so callers never see it.
 	    /// </summary>
 	    void InitSpeichereParameterInDateiVonDialog()
 	    {
