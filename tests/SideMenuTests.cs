@@ -173,7 +173,7 @@ namespace Tests
                         var setup = Application.OpenForms.OfType<frmSetup>().FirstOrDefault();
                         if (setup == null) return;
                         timer.Stop();
-                        ((ComboBox)setup.Controls.Find("cboKalibrierwertEinheit", true)[0]).SelectedIndex = 0;   // mA
+                        ((ComboBox)setup.Controls.Find("cboKalibrierwertEinheit", true)[0]).SelectedIndex = 0;   // mV
                         ((ComboBox)setup.Controls.Find("cboProgrammSprache", true)[0]).SelectedIndex = 0;        // German
                         ((Button)setup.Controls.Find("cmdOk", true)[0]).PerformClick();
                     };

@@ -1,7 +1,7 @@
 /*
  * Implements the main settings form's checks, rights handling and menu actions. Before parameters
- * are saved they are checked for consistency, and the calibration fields are switched between mA
- * and A display. Settings groups are enabled or disabled according to the user's rights, and menu
+ * are saved they are checked for consistency, and the calibration fields are switched between mV
+ * and V display. Settings groups are enabled or disabled according to the user's rights, and menu
  * and button handlers open the measurement, setup, login, command, help and readme screens. Most
  * state is shared through CGlobal: rights flags, decimal precision, calibration unit, paths and
  * language texts. After the setup dialog changes that state, the form has to be refreshed as
@@ -62,7 +62,7 @@ namespace _9221
         
             // Kalibierwert ist zu groß für Speisespannung?
 			double  Kalibrierwert;
-			// The comparison below uses amps. With unit index 0 (mA) the entry is divided by 1000,
+			// The comparison below uses volts. With unit index 0 (mV) the entry is divided by 1000,
 			// so 3000 in the field becomes 3.0. With unit index 1 it is taken as is.
 			if (cboKalibrierwertEinheit.SelectedIndex == 0)
 			{
@@ -415,12 +415,12 @@ namespace _9221
 		//-------------------------------------
 		private void SetKalibrierwertEinheit() 
 		{
-			// The current calibration values are kept in amps. With mA (index 0) they are shown
-			// times 1000 with 5 decimals, for example 0.02 becomes 20.00000. With amps they are
+			// The current calibration values are kept in volts. With mV (index 0) they are shown
+			// times 1000 with 5 decimals, for example 0.02 becomes 20.00000. With volts they are
 			// shown unchanged with 8 decimals. Any other unit index leaves the fields untouched.
 			if (CGlobal.Int_KalibrierwertEinheit == 0)
 			{
-				//mA
+				//mV
 				numUntererKalibrierwertEUKA.DecimalPlaces = 5;
 				numObererKalibrierwertEOKA.DecimalPlaces = 5;
 				cboKalibrierwertEinheit.SelectedIndex = 0;
@@ -432,7 +432,7 @@ namespace _9221
 			}
 			else if (CGlobal.Int_KalibrierwertEinheit == 1)
 			{
-				//Ampere
+				//Volt
 				numUntererKalibrierwertEUKA.DecimalPlaces = 8;
 				numObererKalibrierwertEOKA.DecimalPlaces = 8;
 				cboKalibrierwertEinheit.SelectedIndex = 1;
