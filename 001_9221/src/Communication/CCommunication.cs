@@ -116,15 +116,16 @@ namespace Communication
         /// Reads every parameter from the device into the shared settings object while the progress
         /// dialog counts 30 steps, one per ProcessIncrementOk call: 29 queries from DIGI? to PROM?,
         /// plus INFO?, with PRAM? sharing the INFO? step. Any early return yields false, because
-        /// the returned value is fixed before the finally block runs. When the sequence completes,
-        /// the result comes from the dialog's error state. An abort or an exception sets the
-        /// settings to null.
+        /// the returned value is fixed before the finally block runs, and so does an exception.
+        /// When the sequence completes, the result comes from the dialog's error state. An abort
+        /// or an exception sets the settings to null.
         /// </summary>
         public Boolean ProcessGetDeviceSettings()
         {
             MyFormat.CFormat Format = new MyFormat.CFormat();
             String strReceive = "";
             Boolean bolReturnVal = false;
+            Boolean bolException = false;
 
             // Each call gets its own dialog; ProcessIncrementOk and the finally block below work
             // on this instance.
@@ -555,6 +556,7 @@ namespace Communication
                 // Any exception in the sequence, such as the INFO? Substring case, drops the
                 // settings object; the finally block still decides the return value afterwards.
                 this.DeviceSettings = null;
+                bolException = true;
 
             }
             finally {
@@ -568,10 +570,10 @@ namespace Communication
                     // before the abort were already stored in the object.
                     this.DeviceSettings = null;
                 }
-                // Success is taken from the dialog's error state rather than from the last
-                // command's result; ProcessIncrementOk passes each failed command's error text to
-                // the dialog.
-                if (ProgressDialog.IsErrorOccured()==false)
+                // Success is taken from the dialog's error state and any caught exception rather
+                // than from the last command's result; ProcessIncrementOk passes each failed
+                // command's error text to the dialog.
+                if (!bolException && ProgressDialog.IsErrorOccured()==false)
                 {
                     ProgressDialog.DoEnd();
                     bolReturnVal = true;
@@ -594,14 +596,15 @@ namespace Communication
         /// change. A group is allowed when the master flag or its own flag in CGlobal is set, and a
         /// message lists the forbidden groups before anything is sent. With every group allowed and
         /// the conditional commands due, 26 commands run, matching DoBegin(0, 26); otherwise the
-        /// bar stops short. Early returns yield false, and otherwise the result comes from the
-        /// dialog's error state.
+        /// bar stops short. Early returns and exceptions yield false, and otherwise the result
+        /// comes from the dialog's error state.
         /// </summary>
         public Boolean ProcessSetDeviceSettings()
         {
             MyFormat.CFormat Format = new MyFormat.CFormat();
             String strReceive = "";
             Boolean bolReturnVal = true;
+            Boolean bolException = false;
                                    
             
             ProgressDialog = new MyProgress.frmProgress();
@@ -1000,13 +1003,15 @@ namespace Communication
             }
             catch
             {
+                bolException = true;
             }
             finally
             {
 
                 // Unlike the read, an abort does not null the settings here. The result again
-                // comes from the dialog's error state, and early returns keep their false.
-                if (ProgressDialog.IsErrorOccured() == false)
+                // comes from the dialog's error state and any caught exception, and early returns
+                // keep their false.
+                if (!bolException && ProgressDialog.IsErrorOccured() == false)
                 {
                     ProgressDialog.DoEnd();
                     bolReturnVal = true;
