@@ -37,8 +37,8 @@ namespace MyFile
         /// <summary>
         /// Makes a path relative to CGlobal.Str_AppPath by cutting off the application path's
         /// length. For example, with application path C:\App, the path C:\App\Param gives \Param
-        /// and C:\App itself gives a single backslash. Paths that do not contain the application
-        /// path are returned unchanged.
+        /// and C:\App itself gives a single backslash. Paths outside the application folder, such
+        /// as C:\App2\Param, are returned unchanged.
         /// </summary>
         public string GetRelPath(string strPath)
         {
@@ -54,9 +54,10 @@ namespace MyFile
                 return "";
             }
 
-            // Any occurrence of the application path counts as a match; the branch below then
-            // removes the first intLenApp characters of strPath.
-            intPos = strPath.LastIndexOf(strApp.ToString());
+            // Only a path that starts with the application path, followed by its end or a
+            // backslash, counts as a match; the branch below then removes the first intLenApp
+            // characters of strPath.
+            intPos = (strPath.StartsWith(strApp) && (intLenPath == intLenApp || strPath[intLenApp] == '\\')) ? 0 : -1;
 
             if (intPos >= 0)
             {
@@ -115,7 +116,7 @@ namespace MyFile
         public bool SaveDeviceParameter(DeviceSettings.CDeviceSettings DeviceSettings)
         {
             MyIni.CIni MyIni = new MyIni.CIni();
-            StreamWriter objStreamWriter;
+            StreamWriter objStreamWriter = null;
             MyFormat.CFormat Format = new MyFormat.CFormat();
             MyRegistry.CRegistry Registry = new MyRegistry.CRegistry();
             // A separate CFile instance supplies GetAbsPath and CreateCrc for this call.
@@ -279,6 +280,17 @@ namespace MyFile
             }
             catch (Exception e)
             {
+                try
+                {
+                    if (objStreamWriter != null)
+                    {
+                        objStreamWriter.Close();
+                    }
+                }
+                catch
+                {
+                }
+
                 MessageBox.Show((CGlobal.Lang.Get(5302) + " " + e.Message));
                 return false;
             }
