@@ -18,8 +18,9 @@ namespace MyFormat
 
         /// <summary>
         /// Returns the field at the 1-based position intParameterIndex in a separated string. For
-        /// example, a;b;c with separator ; gives b for index 2 and c for index 3. With an index of
-        /// 0 or less the loop does not run, and the whole string is returned.
+        /// example, a;b;c with separator ; gives b for index 2 and c for index 3, and strDefault
+        /// for index 4. With an index of 0 or less the loop does not run, and the whole string is
+        /// returned.
         /// </summary>
         public string GetIndexedParameterFromString(string strParameterString, int intParameterIndex, string strSeparator, string strDefault)
         {
@@ -29,8 +30,8 @@ namespace MyFormat
             for (int i = 0, loopTo = intParameterIndex - 1; i <= loopTo; i++)
             {
                 // Each pass starts just after the separator found by the previous pass and looks
-                // for the next one.
-                intStart = intEnd + 1;
+                // for the next one; when the previous pass found none, the field does not exist.
+                intStart = (i == 0) ? 0 : (intEnd < 0 ? -1 : intEnd + 1);
                 if (intStart < 0)
                 {
                     return strDefault;
