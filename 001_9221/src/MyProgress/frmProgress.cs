@@ -151,6 +151,8 @@ namespace MyProgress
 				{
 					components.Dispose();
 				}
+				initEvent.Close();
+				abortEvent.Close();
 			}
 			base.Dispose( disposing );
 		}
@@ -160,7 +162,8 @@ namespace MyProgress
 
 			// Uses integer division: with Minimum 0, Maximum 200 and Value 50, this gives
 			// 50*100/200 = 25.
-			labProgress.Text = String.Format( _9221.CGlobal.Lang.Get(3105), prgProgessBar.Value*100/(prgProgessBar.Maximum - prgProgessBar.Minimum) );
+			int range = prgProgessBar.Maximum - prgProgessBar.Minimum;
+			labProgress.Text = String.Format( _9221.CGlobal.Lang.Get(3105), range == 0 ? 100 : (prgProgessBar.Value - prgProgessBar.Minimum)*100/range );
 	}
 	private void AbortWork()
 {
