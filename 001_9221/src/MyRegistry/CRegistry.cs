@@ -14,6 +14,7 @@ namespace MyRegistry
                 regKey = Registry.LocalMachine.CreateSubKey("Software\\seldetec\\9221-P001");
                 if (regKey != null)
                 {
+                    regKey.Close();
                     return true;
                 }
                 if (bolMeldungAusgeben)
@@ -67,7 +68,7 @@ namespace MyRegistry
 
                 try
                 {
-                    regKey = Registry.LocalMachine.OpenSubKey(strRegkey, true);
+                    regKey = Registry.LocalMachine.OpenSubKey(strRegkey, false);
                     if (regKey != null)
                     {
                         return (string)regKey.GetValue("RegCompany", strReturn);
@@ -118,7 +119,7 @@ namespace MyRegistry
 
                 try
                 {
-                    regKey = Registry.LocalMachine.OpenSubKey(strRegkey, true);
+                    regKey = Registry.LocalMachine.OpenSubKey(strRegkey, false);
                     if (regKey != null)
                     {
                         return (string)regKey.GetValue("RegOwner", strReturn);
@@ -145,7 +146,8 @@ namespace MyRegistry
 
             regKey = Registry.CurrentUser.OpenSubKey(strRegkey, false);
             if (regKey != null)
-                return (int)regKey.GetValue(strKey, intDefault);
+                using (regKey)
+                    return (int)regKey.GetValue(strKey, intDefault);
             else
                 return intDefault;
         }
@@ -164,6 +166,7 @@ namespace MyRegistry
             if (regKey != null)
             {
                 regKey.SetValue(strKey, intValue);
+                regKey.Close();
                 return true;
             }
             else
@@ -182,7 +185,8 @@ namespace MyRegistry
 
             regKey = Registry.CurrentUser.OpenSubKey(strRegkey, false);
             if (regKey != null)
-                return (string)regKey.GetValue(strKey, strDefault);
+                using (regKey)
+                    return (string)regKey.GetValue(strKey, strDefault);
             else
                 return strDefault;
         }
@@ -201,6 +205,7 @@ namespace MyRegistry
             if (regKey != null)
             {
                 regKey.SetValue(strKey, strValue);
+                regKey.Close();
                 return true;
             }
             else
@@ -221,7 +226,8 @@ namespace MyRegistry
             {
                 regKey = Registry.LocalMachine.OpenSubKey(strRegkey, false);
                 if (regKey != null)
-                    return (string)regKey.GetValue(strKey, strDefault);
+                    using (regKey)
+                        return (string)regKey.GetValue(strKey, strDefault);
                 else
                     return strDefault;
             }
@@ -252,6 +258,7 @@ namespace MyRegistry
                 if (regKey != null)
                 {
                     regKey.SetValue(strKey, strValue);
+                    regKey.Close();
                     return true;
                 }
                 else
