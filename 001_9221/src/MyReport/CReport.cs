@@ -333,7 +333,7 @@ namespace MyReport
                             ListLabelHandle.Core.LlPreviewDisplay(strReportName, System.IO.Path.GetTempPath().ToString(), formHandle);
 
                             // alle temporär erzeugten Dateien löschen
-                            ListLabelHandle.Core.LlPreviewDeleteFiles(strReportName, "");
+                            ListLabelHandle.Core.LlPreviewDeleteFiles(strReportName, System.IO.Path.GetTempPath().ToString());
                         }
                         catch
                         {
