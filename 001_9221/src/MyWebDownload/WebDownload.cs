@@ -28,6 +28,9 @@ namespace MyWebDownload
 		/// </summary>
 		public ManualResetEvent allDone = new ManualResetEvent(false);
 
+		// Set when reading the response body fails.
+		private bool failed;
+
 		/// <summary>
 		/// Default constructor
 		/// </summary>
@@ -44,6 +47,7 @@ namespace MyWebDownload
 		{		
 			// Reset the event 
 			allDone.Reset();
+			failed=false;
 
 			// create a new info structure with all needed information 
 			// to download the web file
@@ -61,8 +65,10 @@ namespace MyWebDownload
 			// Wait until all threads are done
 			allDone.WaitOne();
 
-			// The fast buffer is returned as allocated; if the stream ended before Content-Length
-			// bytes arrived, its unfilled tail stays zero.
+			// A failed read, or a stream that ended before Content-Length bytes arrived, gives null;
+			// otherwise the fast buffer is returned as allocated.
+			if (failed || (objCtx.useFastBuffers && objCtx.dataBufferFast!=null && objCtx.bytesProcessed<objCtx.dataBufferFast.Length))
+				return(null);
 			if (objCtx.useFastBuffers)
 				return(objCtx.dataBufferFast);
 			else
@@ -122,6 +128,8 @@ namespace MyWebDownload
 			{ 
 				// Any failure here shows a localized message box from the callback thread and sets
 				// the event so Download stops waiting.
+				if (objResponse!=null)
+					objResponse.Close();
 				MessageBox.Show(_9221.CGlobal.Lang.Get(4300));
 				allDone.Set();
 			} 
@@ -138,6 +146,8 @@ namespace MyWebDownload
 			CDownloadInfo objCtx = (CDownloadInfo)asyncResult.AsyncState; 
 			Stream objResponseStream = objCtx.ResponseStream; 
 
+			try
+			{
 			// Have all bytes already be read?
 			int read = objResponseStream.EndRead(asyncResult); 
 			// A zero-byte read marks the end of the stream.
@@ -176,6 +186,13 @@ namespace MyWebDownload
 				// Download's caller resumes.
 				objResponseStream.Close(); 
 
+				allDone.Set();
+			}
+			}
+			catch
+			{
+				failed=true;
+				objResponseStream.Close();
 				allDone.Set();
 			}
 		} 
