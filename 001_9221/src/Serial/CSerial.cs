@@ -228,6 +228,7 @@ namespace Serial
 			}
 
 			// create MSComm object
+			this.ClosePort();
 			this.RsPort=new MSCommLib.MSCommClass(); 								// create object
 			try
 			{
@@ -354,6 +355,7 @@ namespace Serial
 					// is reopened; if that throws, the flag is refreshed from the control and
 					// false is returned.
 					RsPort.PortOpen=true;
+					bolPortOpen=true;
 				}
 				catch // port not open
 				{
