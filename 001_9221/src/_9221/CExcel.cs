@@ -309,12 +309,12 @@ namespace _9221
 
 		private bool ExcelCreateLabel(string strLabel, int intZeile, int intSpalte, byte bytXfIndex)
 		{
-			char[] bytRecord = new char[270];
+			char[] bytRecord = new char[strLabel.Length + 12];
 			// This local counter shadows the field. It indexes the record buffer, while this.intSp
 			// keeps the file-wide byte count.
 			short intSp = 0;
 			// Every record field is written as a single byte (via the (byte) casts below). The
-			// length byte and the string bytes therefore carry only the low 8 bits of each value.
+			// lengths are split into low and high bytes, and each string byte keeps the low 8 bits.
 			short intLaenge = (short)strLabel.Length;
 			short intYpos = (short)intZeile;
 			short intXpos = (short)intSpalte;
@@ -324,8 +324,8 @@ namespace _9221
 			// The length field counts the bytes after the 4-byte record header: row, column and XF
 			// (6 bytes), the 2-byte string length, then the text. A 5-character label gives 13
 			// here and writes 4 + 13 = 17 bytes in total.
-			bytRecord[intSp++] = (char)(intLaenge + 8);
-			bytRecord[intSp++] = (char)0;
+			bytRecord[intSp++] = (char)((intLaenge + 8) & 0xFF);
+			bytRecord[intSp++] = (char)(((intLaenge + 8) & 0xFF00) >> 8);
 			// Row and column are written low byte first. Casting to short wraps rows above 32767,
 			// but the masks keep the low 16 bits. Row 65000 still becomes the bytes 0xE8 and 0xFD.
 			bytRecord[intSp++] = (char)(intYpos & 0xFF);
@@ -335,8 +335,8 @@ namespace _9221
 			bytRecord[intSp++] = (char)bytXfIndex;
 			bytRecord[intSp++] = (char)0;
 			// Länge des Strings
-			bytRecord[intSp++] = (char)intLaenge;
-			bytRecord[intSp++] = (char)0;
+			bytRecord[intSp++] = (char)(intLaenge & 0xFF);
+			bytRecord[intSp++] = (char)((intLaenge & 0xFF00) >> 8);
 			// HIER KOMMT DER STRING
 			for (int i = 0; i < intLaenge; i++)
 			{
