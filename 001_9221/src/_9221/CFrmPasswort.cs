@@ -82,6 +82,8 @@ namespace _9221
 				bolPasswortOk = true;
 			}
 
+			dlg1.Dispose();
+
 			return bolPasswortOk;
 		}
 	}
