@@ -59,15 +59,27 @@ namespace _9221
 		{
 			MyReport.CReport oReport = new MyReport.CReport();
 			//- Handle damit das Reportfenster jeweils Vordergrund ist
-			oReport.InitReport( combit.ListLabel10.LlProject.List , false , false , this.Handle);
-			oReport.Dispose();
+			try
+			{
+				oReport.InitReport( combit.ListLabel10.LlProject.List , false , false , this.Handle);
+			}
+			finally
+			{
+				oReport.Dispose();
+			}
 		}
 		private void PrintReportVonGeraet()
 		{
 			MyReport.CReport oReport = new MyReport.CReport();
 			//- Handle damit das Reportfenster jeweils Vordergrund ist
-			oReport.InitReport( combit.ListLabel10.LlProject.List , false , true , this.Handle);
-			oReport.Dispose();
+			try
+			{
+				oReport.InitReport( combit.ListLabel10.LlProject.List , false , true , this.Handle);
+			}
+			finally
+			{
+				oReport.Dispose();
+			}
 		}
 
 		private void cmdPanParameterizeCancel_Click(System.Object sender, System.EventArgs e)
@@ -635,6 +647,8 @@ namespace _9221
 				return;
 			}
 			CGlobal.Bol_DetailImgButtonPressedActive = true;
+			try
+			{
 			
 			switch (intImageIndex)
 			{
@@ -713,7 +727,11 @@ namespace _9221
 					System.Windows.Forms.MessageBox.Show(this, CGlobal.Lang.Get(2701), CGlobal.Lang.Get(2700), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					break;
 			}
-			CGlobal.Bol_DetailImgButtonPressedActive = false;
+			}
+			finally
+			{
+				CGlobal.Bol_DetailImgButtonPressedActive = false;
+			}
 		}
 		#endregion
 	}		
