@@ -288,9 +288,9 @@ namespace _9221
             panButton2.Height = cmdImgButton3.Top - panButton2.Top - 5;
 
             panButton3.Top = cmdImgButton3.Top;
-            // The last panel's Height comes from panButtons' Height minus its Top minus 5. For
-            // example, 300 - 10 - 5 = 285.
-            panButton3.Height = panButtons.Height - panButtons.Top - 5;
+            // The last panel runs from button 3 to 5 pixels above the bottom edge of its container
+            // panImgButtons. For example, 300 - 120 - 5 = 175.
+            panButton3.Height = panImgButtons.Height - panButton3.Top - 5;
 
             // The hand cursor depends on ImageIndex rather than Visible. A Windows Forms button
             // with no image reports -1 and keeps the arrow cursor set during the reset.
