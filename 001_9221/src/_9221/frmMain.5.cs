@@ -65,7 +65,7 @@ namespace _9221
 	    }
 	    private void lnkImgButton2_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToByte(this.cmdImgButton2.ImageIndex));
+		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton2.ImageIndex));
 	    }
 	    private void lnkImgButton3_Click(object sender, System.EventArgs e)
 	    {
