@@ -102,6 +102,9 @@ namespace _9221
 		/// </summary>
 		private bool bolMessenGestartet=false;
 		private bool bolMessenGestoppt=true;
+		private bool bolDialogBeendet=false;
+		private System.Drawing.Icon icnStoppuhrCache=null;
+		private System.Drawing.Icon icnGrenzwertCache=null;
 
 
 		/// <summary>
@@ -219,6 +222,8 @@ namespace _9221
 				{
 					components.Dispose();
 				}
+				if (icnStoppuhrCache!=null) icnStoppuhrCache.Dispose();
+				if (icnGrenzwertCache!=null) icnGrenzwertCache.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -853,12 +858,12 @@ namespace _9221
 						// loading, such as a missing icon file, are swallowed so plotting goes on.
 						if (meastrigger.GetStatusStopTriggerStopwatch()==true)
 						{
-							System.Drawing.Icon icnStoppuhr=new System.Drawing.Icon(CGlobal.Str_AppPath+@"\System\Icons\Stopwatch.ico");
+							System.Drawing.Icon icnStoppuhr=LadeIcon(ref icnStoppuhrCache, "Stopwatch.ico");
 							stbStatusStopp.Icon=icnStoppuhr;
 						}
 						else if (meastrigger.GetStatusStopTriggerThreshold()==true)
 						{
-							System.Drawing.Icon icnGrenzwert=new System.Drawing.Icon(CGlobal.Str_AppPath+@"\System\Icons\Threshold.ico");
+							System.Drawing.Icon icnGrenzwert=LadeIcon(ref icnGrenzwertCache, "Threshold.ico");
 							stbStatusStopp.Icon=icnGrenzwert;
 						}
 						else
@@ -907,12 +912,12 @@ namespace _9221
 				{
 					if (meastrigger.GetStatusStartTriggerStopwatch()==true)
 					{
-						System.Drawing.Icon icnStoppuhr=new System.Drawing.Icon(CGlobal.Str_AppPath+@"\System\Icons\Stopwatch.ico");
+						System.Drawing.Icon icnStoppuhr=LadeIcon(ref icnStoppuhrCache, "Stopwatch.ico");
 						stbStatusStart.Icon=icnStoppuhr;
 					}
 					else if (meastrigger.GetStatusStartTriggerThreshold()==true)
 					{
-						System.Drawing.Icon icnGrenzwert=new System.Drawing.Icon(CGlobal.Str_AppPath+@"\System\Icons\Threshold.ico");
+						System.Drawing.Icon icnGrenzwert=LadeIcon(ref icnGrenzwertCache, "Threshold.ico");
 						stbStatusStart.Icon=icnGrenzwert;
 					}
 					else
@@ -1293,6 +1298,11 @@ namespace _9221
 				if (bolSuccess==false)
 				{
 					MessageBox.Show(this, CGlobal.Lang.Get(3727), CGlobal.Lang.Get(3728), MessageBoxButtons.OK,MessageBoxIcon.Error);
+					if (bolExcelSpeichern==true)
+					{
+						bolExcelSpeichern=false;
+						excel.ExcelCloseFile();
+					}
 					cmdMessungStarten.Enabled=true;
 					cmdMessungStoppen.Enabled=false;
 					cmdOptionen.Enabled=true;
@@ -1325,6 +1335,11 @@ namespace _9221
 				// Port failure: flags return to stopped and controls to idle; cmdOptionen ends up
 				// enabled.
 				MessageBox.Show(CGlobal.GlobalSerial.GetErrorString(true));
+				if (bolExcelSpeichern==true)
+				{
+					bolExcelSpeichern=false;
+					excel.ExcelCloseFile();
+				}
 				bolMessenGestartet=false;
 				bolMessenGestoppt=true;
 				cmdOptionen.Enabled=false;
@@ -1455,12 +1470,17 @@ namespace _9221
 		}
 		
 		/// <summary>
-		/// Closing is not cancelled, so the form closes; it sets the same flags as Quit.
+		/// Closing is cancelled until DialogBeenden has run; until then it sets the same flags as Quit.
 		/// </summary>
 		private void frmMeas_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			bolMessenGestoppt=true;
-			timFormQuit.Enabled=true;
+			if (!bolDialogBeendet)
+			{
+				e.Cancel=true;
+				timFormQuit.Enabled=true;
+				return;
+			}
 			// cwGraph-Control disposen, da es andernfalls Abstuerze gibt
 			cwGraph.Dispose();
 		}
@@ -1602,9 +1622,17 @@ namespace _9221
 			// ClearMessageQueue
 			Application.DoEvents();
 
+			bolDialogBeendet=true;
 			return true;
 		}
 		#endregion
+
+		private System.Drawing.Icon LadeIcon(ref System.Drawing.Icon icn, string strDatei)
+		{
+			if (icn==null)
+				icn=new System.Drawing.Icon(CGlobal.Str_AppPath+@"\System\Icons\"+strDatei);
+			return icn;
+		}
 
 		#region SetVideoMode
 		/// <summary>
