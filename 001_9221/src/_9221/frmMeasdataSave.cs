@@ -360,7 +360,7 @@ namespace _9221
 				}
 				// Example: if C:\Data\run.xls exists, the code tries C:\Data\run1.xls, then
 				// run2.xls, and so on, and takes the first name that does not exist.
-				strExcelFileBase = strExcelFileBase.Replace(".xls", "#.xls");
+				strExcelFileBase = Path.ChangeExtension(strExcelFileBase, null) + "#" + Path.GetExtension(strExcelFileBase);
 				while (bolDateiOk == false)
 				{
 					strExcelFile = strExcelFileBase.Replace("#", i.ToString());
