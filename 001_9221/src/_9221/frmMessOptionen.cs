@@ -966,7 +966,10 @@ namespace _9221
             // chkStartTriggerStartzeit is checked here, its handler reruns SetTriggerOptions,
             // finds the threshold checked and clears the start time again.
             if (reg.GetSetupValueHKCU("Settings", "MeasurementStartTriggerTime", 0) == 1)
+            {
+                datStartTriggerDatumUhrzeit.Value = DateTime.FromOADate(Convert.ToDouble(format.ConvertDeviceDoubleStringToSystemDoubleString(reg.GetSetupStringHKCU("Settings", "MeasurementStartTriggerTimeDateValue", format.ConvertSystemDoubleStringToDeviceDoubleString(DateTime.Now.ToOADate().ToString())))));
                 chkStartTriggerStartzeit.Checked = true;
+            }
             else
                 chkStartTriggerStartzeit.Checked = false;
 
