@@ -27,11 +27,17 @@ namespace _9221
 			
 			UpdateUI();
 
-			// Preset so that the No button, Escape or closing the window all give the caller No.
+			// Preset to No; OnClosing keeps No for the No button, Escape or closing the window.
 			DialogResult = DialogResult.No;
 			txtPasswort.Focus();
 			AcceptButton = cmdButton1;
 			CancelButton = cmdButton2;
+		}
+		protected override void OnClosing(CancelEventArgs e)
+		{
+			if (DialogResult != DialogResult.OK)
+				DialogResult = DialogResult.No;
+			base.OnClosing(e);
 		}
 		protected override void Dispose( bool disposing )
 		{
