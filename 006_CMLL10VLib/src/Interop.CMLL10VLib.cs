@@ -98,6 +98,7 @@ namespace CMLL10VLib {
             try {
                 // The count is read once before the loop, and every match ends the loop with
                 // break, so RemoveAt never shifts an index the loop still uses.
+                if ((this.m_aEventSinkHelpers == null)) { return; }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     CMLL10VLib._LlViewCtrlEvents_SinkHelper sinkHelper = ((CMLL10VLib._LlViewCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -158,6 +159,7 @@ namespace CMLL10VLib {
         public void remove_LoadFinished(CMLL10VLib._LlViewCtrlEvents_LoadFinishedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((this.m_aEventSinkHelpers == null)) { return; }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     CMLL10VLib._LlViewCtrlEvents_SinkHelper sinkHelper = ((CMLL10VLib._LlViewCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -208,6 +210,7 @@ namespace CMLL10VLib {
         public void remove_PageChanged(CMLL10VLib._LlViewCtrlEvents_PageChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((this.m_aEventSinkHelpers == null)) { return; }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     CMLL10VLib._LlViewCtrlEvents_SinkHelper sinkHelper = ((CMLL10VLib._LlViewCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -260,6 +263,7 @@ namespace CMLL10VLib {
         public void remove_BtnPress(CMLL10VLib._LlViewCtrlEvents_BtnPressEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((this.m_aEventSinkHelpers == null)) { return; }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     CMLL10VLib._LlViewCtrlEvents_SinkHelper sinkHelper = ((CMLL10VLib._LlViewCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
