@@ -65,6 +65,13 @@ namespace Tests
                 ("Kalibrierdatum", "2024-01-15"), ("Version", "1.00"), ("MomentaneQuelle", "1") }).ToArray());
         }
 
+        // A reply with fewer fields than asked for gives the default, not an earlier field.
+        [Theory]
+        [InlineData(3, "c")]
+        [InlineData(4, "-")]
+        public void ReplyFieldsAreTakenByPosition(int index, string expected) =>
+            Assert.Equal(expected, new MyFormat.CFormat().GetIndexedParameterFromString("a,b,c", index, ",", "-"));
+
         [Fact]
         public void WrittenSettingsComeBackOnRead()
         {

@@ -84,8 +84,31 @@ namespace Tests
         }
 
         [Fact]
-        public void SavedRunWritesHeaderAndOneRowPerChartedReading()
+        public void OptionsDialogKeepsTheStoredStartTimeOnOk()
         {
+            string stored = new DateTime(2030, 1, 2, 12, 0, 0).ToOADate().ToString(CultureInfo.InvariantCulture);
+            using (var k = Registry.CurrentUser.CreateSubKey(Key))
+            {
+                k.SetValue("MeasurementStartTriggerTime", 1);
+                k.SetValue("MeasurementStartTriggerTimeDateValue", stored);
+            }
+            using (var dlg = new frmMessOptionen())
+            {
+                dlg.Show();
+                ((Button)dlg.Controls.Find("cmdOk", true)[0]).PerformClick();
+            }
+            using (var k = Registry.CurrentUser.OpenSubKey(Key))
+                Assert.Equal(stored, k.GetValue("MeasurementStartTriggerTimeDateValue"));
+        }
+
+        /// <summary>The run ends with the Stop button, or with the window's close button, which
+        /// must close the file all the same; the remark uses the dialog's full 256 characters.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SavedRunWritesHeaderAndOneRowPerChartedReading(bool closeWindow)
+        {
+            string remark = new string('r', 256);
             string file = Path.Combine(Path.GetTempPath(), "meas_" + Guid.NewGuid().ToString("N") + ".xls");
             using (var k = Registry.CurrentUser.CreateSubKey(Key))
             {
@@ -99,7 +122,11 @@ namespace Tests
             answer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f is frmMeasdataSave d) ((Button)d.Controls.Find("cmdStart", true)[0]).PerformClick();
+                    if (f is frmMeasdataSave d)
+                    {
+                        d.txtBemerkung.Text = remark;
+                        ((Button)d.Controls.Find("cmdStart", true)[0]).PerformClick();
+                    }
                     else if (f.GetType().Name == "MessageBoxForm") { errors.Add(f.Text); f.Close(); }
             };
             answer.Start();
@@ -110,8 +137,9 @@ namespace Tests
                 form.cmdMessungStarten.PerformClick();
                 Label count = (Label)form.Controls.Find("labAnzahlMesswerteWert", true)[0];
                 for (var end = DateTime.Now.AddSeconds(15); count.Text != "6" && DateTime.Now < end;) { Application.DoEvents(); Thread.Sleep(5); }
-                ((Button)form.Controls.Find("cmdMessungStoppen", true)[0]).PerformClick();
-                for (var end = DateTime.Now.AddMilliseconds(300); DateTime.Now < end;) { Application.DoEvents(); Thread.Sleep(5); }
+                if (closeWindow) form.Close(); else ((Button)form.Controls.Find("cmdMessungStoppen", true)[0]).PerformClick();
+                for (var end = DateTime.Now.AddMilliseconds(closeWindow ? 3000 : 300); DateTime.Now < end && !form.IsDisposed;) { Application.DoEvents(); Thread.Sleep(5); }
+                Assert.Equal(closeWindow, form.IsDisposed);
                 Assert.Empty(errors);
                 int charted = int.Parse(count.Text);
                 Assert.True(charted >= 6, "charted " + charted);
@@ -128,11 +156,13 @@ namespace Tests
                     if (type == 0x204) labels[cell] = new string(b.Skip(pos + 12).Take(BitConverter.ToUInt16(b, pos + 10)).Select(x => (char)x).ToArray());
                     if (type == 0x203) numbers[cell] = BitConverter.ToDouble(b, pos + 10);
                 }
+                Assert.Equal(0x0A, type);
                 Assert.Equal(b.Length, pos);   // ends with the closing record
                 Assert.Equal("Station 1", labels[(2, 1)]);
                 Assert.Equal("100001", labels[(3, 1)]);
                 Assert.Equal("Program 1", labels[(4, 1)]);
                 Assert.Equal("mm", labels[(5, 1)]);
+                Assert.Equal(remark, labels[(7, 1)]);
                 Assert.Equal(CGlobal.Lang.Get(5215), labels[(10, 6)]);
                 var rows = numbers.Keys.Select(c => c.Item1).Distinct().OrderBy(r => r).ToList();
                 Assert.Equal(Enumerable.Range(11, charted), rows);

@@ -98,7 +98,11 @@ namespace Tests
                 Assert.Equal(filled, button.Visible);
                 Assert.Equal(filled, link.Visible);
                 Assert.Equal(filled ? Cursors.Hand : Cursors.Arrow, ProgramState.Get<Panel>(main, "panButton" + slot).Cursor);
-                if (!filled) continue;
+                if (!filled)
+                {
+                    ProgramState.Call(main, "lnkImgButton" + slot + "_Click", null, EventArgs.Empty);   // does nothing
+                    continue;
+                }
                 var (img, text) = Slots[category][slot - 1];
                 Assert.Equal((int)img, button.ImageIndex);
                 Assert.True(button.ImageIndex < images.Images.Count, $"image list holds {images.Images.Count} images, slot needs {button.ImageIndex}");
