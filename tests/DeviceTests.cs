@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Device jobs (issue 6) through CSerial and CCommunication against the transmitter stand-in:
+    /// Device jobs through CSerial and CCommunication against the transmitter stand-in:
     /// read, write, rights, NAK, timeout, port error, command interpreter.
     /// </summary>
     public class DeviceTests : IClassFixture<TransmitterFixture>, IDisposable

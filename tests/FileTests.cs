@@ -51,7 +51,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Parameter files (issue 9): saving through CFile.SaveDeviceParameter and opening through
+    /// Parameter files: saving through CFile.SaveDeviceParameter and opening through
     /// LoadDeviceParameter, both driven through their file dialogs, and the checksum checks.
     /// Runs with a German number format so the decimal-separator conversion is on the path.
     /// </summary>

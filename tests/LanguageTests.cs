@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Language table (issue 12): every text id the code asks for has a text in both
+    /// <summary>Language table: every text id the code asks for has a text in both
     /// languages, and every form comes up in either language without an "id:" placeholder.</summary>
     public class LanguageTests : IDisposable
     {

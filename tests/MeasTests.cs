@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Test measurement (issue 8): the trigger rules that decide when a run starts and stops, and a
+    /// Test measurement: the trigger rules that decide when a run starts and stops, and a
     /// run of frmMeas against the transmitter stand-in that saves to a spreadsheet file. The
     /// settings touched in HKCU\...\Settings are put back afterwards.
     /// </summary>

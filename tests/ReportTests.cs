@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Parameter report (issue 7): CReport.InitReport prints from a parameter file (chosen in its
+    /// Parameter report: CReport.InitReport prints from a parameter file (chosen in its
     /// file dialog) or from the device (the transmitter stand-in); the report engine stand-in
     /// writes the printed rows to Parameter.txt in the temp folder. The stored printer name and
     /// print destination, the application path and the serial port are put back afterwards.

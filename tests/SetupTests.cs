@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Settings dialog (issue 10): values chosen in frmSetup come back through frmMain's own
+    /// Settings dialog: values chosen in frmSetup come back through frmMain's own
     /// EinstellungenLaden. The tests use the real (Mono file) registry and put back every value
     /// they touch, and the CGlobal statics, afterwards.
     /// </summary>

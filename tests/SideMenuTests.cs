@@ -69,7 +69,7 @@ namespace Tests
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
     }
 
-    /// <summary>Side menu (issue 13): each category docks its slots with the image that
+    /// <summary>Side menu: each category docks its slots with the image that
     /// DetailImgButtonPressed maps to the slot's action, and the category is kept across starts.</summary>
     public class SideMenuTests : IDisposable
     {
