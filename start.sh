@@ -13,5 +13,5 @@ values=$HOME/.mono/registry/CurrentUser/software/seldetec/9221-p001/settings/val
 comport=$(tr '\n' ' ' 2>/dev/null < "$values" | sed -n 's/.*name="ComPort"[^>]*>\([0-9]*\)<.*/\1/p' || true)
 export "MSCOMM_PORT${comport:-1}=127.0.0.1:$port"
 export MONO_IOMAP=all PATH="$PWD/stubs/notepad:$PATH"
-run=(mono 001_9221/bin/Debug/net48/9221.exe)
+run=(mono 9221/bin/Debug/net48/9221.exe)
 if [ -n "${DISPLAY:-}" ]; then "${run[@]}"; else xvfb-run -a "${run[@]}"; fi

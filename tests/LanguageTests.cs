@@ -26,7 +26,7 @@ namespace Tests
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "9221.sln"))) dir = dir.Parent;
             var ids = new SortedSet<int>(Enum.GetValues(typeof(MyLanguage.CTranslate.CTransString)).Cast<int>());
-            foreach (var file in Directory.GetFiles(Path.Combine(dir.FullName, "001_9221", "src"), "*.cs", SearchOption.AllDirectories))
+            foreach (var file in Directory.GetFiles(Path.Combine(dir.FullName, "9221", "src"), "*.cs", SearchOption.AllDirectories))
             {
                 string code = File.ReadAllText(file);
                 foreach (Match call in Regex.Matches(code, @"Lang\.Get\(([^()]*)\)|CallHelp\(\s*this\s*,\s*(\d+)\s*\)"))
