@@ -190,7 +190,7 @@ namespace _9221
 		{
 			// The image shown on the pan button, not the button itself, decides which action
 			// DetailImgButtonPressed runs. The same handler pattern works for any slot.
-			DetailImgButtonPressed(Convert.ToInt16(cmdImgButton1.ImageIndex));
+			DetailImgButtonPressed(cmdImgButton1.ImageIndex);
 		}
 
 		//-------------------------------------
@@ -198,7 +198,7 @@ namespace _9221
 		//-------------------------------------
 		private void panButton2_Click(System.Object sender, System.EventArgs e)
 		{
-			DetailImgButtonPressed(Convert.ToInt16(cmdImgButton2.ImageIndex));
+			DetailImgButtonPressed(cmdImgButton2.ImageIndex);
 		}
 
 		//-------------------------------------
@@ -206,7 +206,7 @@ namespace _9221
 		//-------------------------------------
 		private void panButton3_Click(System.Object sender, System.EventArgs e)
 		{
-			DetailImgButtonPressed(Convert.ToInt16(cmdImgButton3.ImageIndex));
+			DetailImgButtonPressed(cmdImgButton3.ImageIndex);
 		}
 
 		//----------------------------------------

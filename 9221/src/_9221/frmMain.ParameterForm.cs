@@ -61,45 +61,45 @@ namespace _9221
 	    /// </summary>
 	    private void lnkImgButton1_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton1.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton1.ImageIndex);
 	    }
 	    private void lnkImgButton2_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton2.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton2.ImageIndex);
 	    }
 	    private void lnkImgButton3_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton3.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton3.ImageIndex);
 	    }
 
 	    private void cmdImgButton1_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton1.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton1.ImageIndex);
 	    }
 
 	    private void lnkImgButton1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton1.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton1.ImageIndex);
 	    }
 
 	    private void cmdImgButton2_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton2.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton2.ImageIndex);
 	    }
 
 	    private void lnkImgButton2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton2.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton2.ImageIndex);
 	    }
 
 	    private void cmdImgButton3_Click(object sender, System.EventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton3.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton3.ImageIndex);
 	    }
 
 	    private void lnkImgButton3_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 	    {
-		    DetailImgButtonPressed(Convert.ToInt16(this.cmdImgButton3.ImageIndex));
+		    DetailImgButtonPressed(this.cmdImgButton3.ImageIndex);
 	    }
 	    #endregion
 
