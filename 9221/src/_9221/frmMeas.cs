@@ -858,13 +858,11 @@ namespace _9221
 						// loading, such as a missing icon file, are swallowed so plotting goes on.
 						if (meastrigger.GetStatusStopTriggerStopwatch()==true)
 						{
-							System.Drawing.Icon icnStoppuhr=LadeIcon(ref icnStoppuhrCache, "Stopwatch.ico");
-							stbStatusStopp.Icon=icnStoppuhr;
+							stbStatusStopp.Icon=LadeIcon(ref icnStoppuhrCache, "Stopwatch.ico");
 						}
 						else if (meastrigger.GetStatusStopTriggerThreshold()==true)
 						{
-							System.Drawing.Icon icnGrenzwert=LadeIcon(ref icnGrenzwertCache, "Threshold.ico");
-							stbStatusStopp.Icon=icnGrenzwert;
+							stbStatusStopp.Icon=LadeIcon(ref icnGrenzwertCache, "Threshold.ico");
 						}
 						else
 						{
@@ -912,13 +910,11 @@ namespace _9221
 				{
 					if (meastrigger.GetStatusStartTriggerStopwatch()==true)
 					{
-						System.Drawing.Icon icnStoppuhr=LadeIcon(ref icnStoppuhrCache, "Stopwatch.ico");
-						stbStatusStart.Icon=icnStoppuhr;
+						stbStatusStart.Icon=LadeIcon(ref icnStoppuhrCache, "Stopwatch.ico");
 					}
 					else if (meastrigger.GetStatusStartTriggerThreshold()==true)
 					{
-						System.Drawing.Icon icnGrenzwert=LadeIcon(ref icnGrenzwertCache, "Threshold.ico");
-						stbStatusStart.Icon=icnGrenzwert;
+						stbStatusStart.Icon=LadeIcon(ref icnGrenzwertCache, "Threshold.ico");
 					}
 					else
 					{
