@@ -204,7 +204,7 @@ namespace Serial
 		public bool OpenPort(byte bytCommPort,int intBaudrate,byte bytDataBits,byte bytParity, byte bytStopBits)
 		{
 			string strParity="";
-			string intSettings="";
+			string strSettings="";
 
 			// Errors are cleared so the result reflects only this open attempt.
 			this.intErrorCode=0x0000;  // reset error
@@ -237,8 +237,8 @@ namespace Serial
 				this.RsPort.CommPort = (short)this.bytCommPortId;					// set port number 
 				// The settings string has the form baud,parity,databits,stopbits; OpenMyPort's
 				// call (9600, 8, 0, 1) yields "9600,n,8,1".
-				intSettings=intBaudrate.ToString()+","+strParity+","+bytDataBits.ToString()+","+bytStopBits.ToString();
-				this.RsPort.Settings = intSettings;	// 115200,n,8,1
+				strSettings=intBaudrate.ToString()+","+strParity+","+bytDataBits.ToString()+","+bytStopBits.ToString();
+				this.RsPort.Settings = strSettings;	// 115200,n,8,1
 				// A port the new object already reports as open is closed first, then opened with
 				// the new settings.
 				if(this.RsPort.PortOpen==true)
@@ -253,7 +253,7 @@ namespace Serial
 			{
 				// If the control did not keep the settings string as given, the settings are
 				// blamed; otherwise the port itself is reported as unavailable.
-				if (!intSettings.Equals(this.RsPort.Settings.ToString()))
+				if (!strSettings.Equals(this.RsPort.Settings.ToString()))
 					this.intErrorCode|=PORT_SETTINGS_INCORRECT;  // port settings incorrect
 				else
 					this.intErrorCode|=PORT_NOT_AVAILABLE;       // port is not available
