@@ -139,7 +139,7 @@ namespace MyRegistry
             RegistryKey regKey;
             string strRegkey;
 
-            if (strSubKey.ToString().Length > 0)
+            if (strSubKey.Length > 0)
                 strRegkey = "Software\\seldetec\\9221-P001" + "\\" + strSubKey;
             else
                 strRegkey = "Software\\seldetec\\9221-P001";
@@ -157,7 +157,7 @@ namespace MyRegistry
             RegistryKey regKey;
             string strRegkey;
 
-            if (strSubKey.ToString().Length > 0)
+            if (strSubKey.Length > 0)
                 strRegkey = "Software\\seldetec\\9221-P001" + "\\" + strSubKey;
             else
                 strRegkey = "Software\\seldetec\\9221-P001";
@@ -178,7 +178,7 @@ namespace MyRegistry
             RegistryKey regKey;
             string strRegkey;
 
-            if (strSubKey.ToString().Length > 0)
+            if (strSubKey.Length > 0)
                 strRegkey = "Software\\seldetec\\9221-P001" + "\\" + strSubKey;
             else
                 strRegkey = "Software\\seldetec\\9221-P001";
@@ -196,7 +196,7 @@ namespace MyRegistry
             RegistryKey regKey;
             string strRegkey;
 
-            if (strSubKey.ToString().Length > 0)
+            if (strSubKey.Length > 0)
                 strRegkey = "Software\\seldetec\\9221-P001" + "\\" + strSubKey;
             else
                 strRegkey = "Software\\seldetec\\9221-P001";
@@ -217,7 +217,7 @@ namespace MyRegistry
             RegistryKey regKey;
             string strRegkey;
 
-            if (strSubKey.ToString().Length > 0)
+            if (strSubKey.Length > 0)
                 strRegkey = "Software\\seldetec\\9221-P001" + "\\" + strSubKey;
             else
                 strRegkey = "Software\\seldetec\\9221-P001";
@@ -247,7 +247,7 @@ namespace MyRegistry
             RegistryKey regKey;
             string strRegkey;
 
-            if (strSubKey.ToString().Length > 0)
+            if (strSubKey.Length > 0)
                 strRegkey = "Software\\seldetec\\9221-P001" + "\\" + strSubKey;
             else
                 strRegkey = "Software\\seldetec\\9221-P001";

@@ -128,10 +128,10 @@ namespace MyReport
                 }
 
                 // Voransicht initialisieren (alle Vorschaudaten löschen und vorhandene Vorschau schließen)
-                ListLabelHandle.Core.LlPreviewDeleteFiles(strReportName, System.IO.Path.GetTempPath().ToString());
+                ListLabelHandle.Core.LlPreviewDeleteFiles(strReportName, System.IO.Path.GetTempPath());
 
                 // Voransicht zum Darstellen initialisieren (temp. Pfad zum Speichern setzen)
-                ListLabelHandle.Core.LlPreviewSetTempPath(System.IO.Path.GetTempPath().ToString());
+                ListLabelHandle.Core.LlPreviewSetTempPath(System.IO.Path.GetTempPath());
 
                 // gespeicherte Druckparameter löschen
                 strBeschriftung = strReportName.Replace(".lst", ".lsp");
@@ -330,10 +330,10 @@ namespace MyReport
                         try
                         {
                             // temporäres Directory für die Voransicht angeben
-                            ListLabelHandle.Core.LlPreviewDisplay(strReportName, System.IO.Path.GetTempPath().ToString(), formHandle);
+                            ListLabelHandle.Core.LlPreviewDisplay(strReportName, System.IO.Path.GetTempPath(), formHandle);
 
                             // alle temporär erzeugten Dateien löschen
-                            ListLabelHandle.Core.LlPreviewDeleteFiles(strReportName, System.IO.Path.GetTempPath().ToString());
+                            ListLabelHandle.Core.LlPreviewDeleteFiles(strReportName, System.IO.Path.GetTempPath());
                         }
                         catch
                         {
